@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace TALRIVEX
+{
+    public class TextBoxEx : System.Windows.Forms.TextBox
+    {
+
+        public TextBoxEx()
+        {
+            AutoSize = false;
+        }
+    }
+}
