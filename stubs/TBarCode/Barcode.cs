@@ -29,9 +29,8 @@ namespace TECIT.TBarCode
         public Rectangle BoundingRectangle { get; set; }
 
         /// <summary>
-        /// The bitmap size that draws each module scaleX pixels pairs wide and each row scaleY
-        /// times its height, quiet zone and band included. Throws BarcodeException when Data
-        /// can't be encoded.
+        /// The bitmap size for the symbol at ModulePixels x scale pixels per module, quiet zone
+        /// and band included. Throws BarcodeException when Data can't be encoded.
         /// </summary>
         public Size CalculateOptimalBitmapSize(Graphics graphics, int scaleX, int scaleY)
         {
