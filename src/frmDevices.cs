@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using TECIT.TBarCode;
 using TALRIVEX;
 using System.Text.RegularExpressions;
-using TALRIVEX.DBManager;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Drawing.Imaging;
@@ -100,6 +99,8 @@ namespace TALRIVEX
             this.letterofassistanceMSTTableAdapter.Fill(this.dS.letterofassistanceMST);
 
             this.devicesInfoTableAdapter.Fill(this.dS.DevicesInfo);
+
+            this.sysaRex_COMPANIESTableAdapter.Fill(this.lookupDataSet.SYSAREX_COMPANIES);
 
             ltrSB.Position = 0;
 
