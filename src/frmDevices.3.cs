@@ -1,0 +1,63 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace TALRIVEX
+{
+    /// <summary>
+    /// Where Mono's Windows Forms does less than .NET's with this form's designer code.
+    /// </summary>
+    public partial class frmDevices
+    {
+        private DataRowView devicesLetter;
+
+        /// <summary>
+        /// Mono's Binding constructor drops its formattingEnabled argument, so a letter without a
+        /// date (a new one) throws from a date picker's binding and leaves the controls bound after
+        /// it showing the previous letter; with formatting on, the binding reports it and goes on as
+        /// .NET's does. Mono shows nothing for a Custom format without a CustomFormat, where .NET
+        /// shows the short date; and it sizes an empty tool strip text box (tID) to one pixel.
+        /// Its BindingSource does not follow a parent BindingSource through a relation, so the
+        /// devices grid is pointed at the current letter's devices whenever the letter changes (and
+        /// bound again: Mono's grid keeps the columns it found unbound at first and never writes
+        /// their cells back).
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            foreach (DateTimePicker picker in new DateTimePicker[] { lATTER_DATEDateTimePicker, sTART_DATEDateTimePicker, eND_DATEDateTimePicker })
+            {
+                picker.DataBindings[0].FormattingEnabled = true;
+                picker.Format = DateTimePickerFormat.Short;
+            }
+            tID.AutoSize = false;
+            ltrSB.PositionChanged += delegate { showLetterDevices(); };
+            ltrSB.CurrentChanged += delegate { showLetterDevices(); };
+            showLetterDevices();
+            base.OnLoad(e);
+        }
+
+        private void showLetterDevices()
+        {
+            DataRowView letter = ltrSB.Current as DataRowView;
+            if (letter == devicesLetter)
+                return;
+            devicesLetter = letter;
+            letterofassistanceMSTDevicesInfoBindingSource.DataSource = letter == null ? null : letter.CreateChildView("letterofassistanceMST_DevicesInfo");
+            dtlGridView.DataSource = null;
+            dtlGridView.DataSource = letterofassistanceMSTDevicesInfoBindingSource;
+        }
+
+        /// <summary>
+        /// Mono's ContainerControl.Validate does nothing. Hands the edited values to the data as
+        /// .NET's does before this form saves: the bound boxes and pickers to the letter, and the
+        /// grid's row being typed to the letter's devices.
+        /// </summary>
+        private new bool Validate()
+        {
+            ValidateChildren();
+            dtlGridView.EndEdit();
+            letterofassistanceMSTDevicesInfoBindingSource.EndEdit();
+            return true;
+        }
+    }
+}
