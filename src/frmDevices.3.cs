@@ -16,11 +16,11 @@ namespace TALRIVEX
         /// date (a new one) throws from a date picker's binding and leaves the controls bound after
         /// it showing the previous letter; with formatting on, the binding reports it and goes on as
         /// .NET's does. Mono shows nothing for a Custom format without a CustomFormat, where .NET
-        /// shows the short date; and it sizes an empty tool strip text box (tID) to one pixel.
+        /// shows the short date; and it lays a tool strip text box (tID) out one pixel wide.
         /// Its BindingSource does not follow a parent BindingSource through a relation, so the
-        /// devices grid is pointed at the current letter's devices whenever the letter changes (and
-        /// bound again: Mono's grid keeps the columns it found unbound at first and never writes
-        /// their cells back).
+        /// devices grid is bound again over the devices (its columns stay unbound, their cells never
+        /// written back, when first bound to the letters) and pointed at the current letter's
+        /// devices whenever the letter changes.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -29,22 +29,27 @@ namespace TALRIVEX
                 picker.DataBindings[0].FormattingEnabled = true;
                 picker.Format = DateTimePickerFormat.Short;
             }
-            tID.AutoSize = false;
-            ltrSB.PositionChanged += delegate { showLetterDevices(); };
-            ltrSB.CurrentChanged += delegate { showLetterDevices(); };
-            showLetterDevices();
+            tID.TextBox.Width = 100;
+            dtlGridView.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+            letterofassistanceMSTDevicesInfoBindingSource.DataSource = dS.DevicesInfo;
+            dtlGridView.DataSource = null;
+            dtlGridView.DataSource = letterofassistanceMSTDevicesInfoBindingSource;
+            EventHandler letterChanged = delegate { if (IsHandleCreated) BeginInvoke(new MethodInvoker(showLetterDevices)); };
+            ltrSB.PositionChanged += letterChanged;
+            ltrSB.CurrentChanged += letterChanged;
             base.OnLoad(e);
         }
 
         private void showLetterDevices()
         {
             DataRowView letter = ltrSB.Current as DataRowView;
-            if (letter == devicesLetter)
-                return;
-            devicesLetter = letter;
-            letterofassistanceMSTDevicesInfoBindingSource.DataSource = letter == null ? null : letter.CreateChildView("letterofassistanceMST_DevicesInfo");
-            dtlGridView.DataSource = null;
-            dtlGridView.DataSource = letterofassistanceMSTDevicesInfoBindingSource;
+            if (letter != null && letter != devicesLetter)
+            {
+                devicesLetter = letter;
+                dtlGridView.DataSource = null;
+                letterofassistanceMSTDevicesInfoBindingSource.DataSource = letter.CreateChildView("letterofassistanceMST_DevicesInfo");
+                dtlGridView.DataSource = letterofassistanceMSTDevicesInfoBindingSource;
+            }
         }
 
         /// <summary>

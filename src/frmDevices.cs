@@ -1302,7 +1302,6 @@ private void Form_KeyDown(object sender, KeyEventArgs e)
 
         private void createhandlers()
         {
-            Load += new System.EventHandler(Form1_Load);
             Delete.Click += new System.EventHandler(Delete_Click);
             Add.Click += new System.EventHandler(Add_Click);
             dtlGridView.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(dtlGridView_CellValueChanged);
