@@ -293,6 +293,10 @@ namespace TALRIVEX.LookupDataSetTableAdapters {
             }
         }
         
+        /// <summary>
+        ///The six company slots of row 1, one row per slot with both a number and a name, as
+        ///CNIADBOperation.fillCompanies lists them.
+        ///</summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
