@@ -33,7 +33,9 @@ namespace System.Data.OleDb
         public override int CommandTimeout { get; set; } = 30;
         public override CommandType CommandType { get; set; } = CommandType.Text;
         public override bool DesignTimeVisible { get; set; } = true;
-        public override UpdateRowSource UpdatedRowSource { get; set; } = UpdateRowSource.Both;
+        // Jet gives no records back from INSERT, UPDATE or DELETE, so an adapter has nothing to read
+        // into the row; reading anyway makes Mono's DbDataAdapter accept the row's changes early.
+        public override UpdateRowSource UpdatedRowSource { get; set; } = UpdateRowSource.None;
         public new OleDbConnection Connection { get; set; }
         public new OleDbTransaction Transaction { get; set; }
         public new OleDbParameterCollection Parameters { get { return parameters; } }

@@ -53,10 +53,8 @@ namespace System.Data.OleDb
         public new OleDbCommand CreateCommand() { return new OleDbCommand("", this); }
         protected override DbCommand CreateDbCommand() { return CreateCommand(); }
 
-        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
-        {
-            return new OleDbTransaction(this, Inner.BeginTransaction());
-        }
+        public new OleDbTransaction BeginTransaction() { return new OleDbTransaction(this, Inner.BeginTransaction()); }
+        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return BeginTransaction(); }
 
         public override void ChangeDatabase(string databaseName) { throw new NotSupportedException(); }
 

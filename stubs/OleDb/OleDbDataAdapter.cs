@@ -40,11 +40,32 @@ namespace System.Data.OleDb
         }
 
         public event EventHandler<RowUpdatingEventArgs> RowUpdating;
+        public event OleDbRowUpdatedEventHandler RowUpdated;
 
         protected override void OnRowUpdating(RowUpdatingEventArgs value)
         {
             if (RowUpdating != null) RowUpdating(this, value);
         }
+
+        protected override RowUpdatedEventArgs CreateRowUpdatedEvent(DataRow dataRow, IDbCommand command, StatementType statementType, DataTableMapping tableMapping)
+        {
+            return new OleDbRowUpdatedEventArgs(dataRow, command, statementType, tableMapping);
+        }
+
+        protected override void OnRowUpdated(RowUpdatedEventArgs value)
+        {
+            if (RowUpdated != null) RowUpdated(this, (OleDbRowUpdatedEventArgs)value);
+        }
+    }
+
+    public delegate void OleDbRowUpdatedEventHandler(object sender, OleDbRowUpdatedEventArgs e);
+
+    public sealed class OleDbRowUpdatedEventArgs : RowUpdatedEventArgs
+    {
+        public OleDbRowUpdatedEventArgs(DataRow dataRow, IDbCommand command, StatementType statementType, DataTableMapping tableMapping)
+            : base(dataRow, command, statementType, tableMapping) { }
+
+        public new OleDbCommand Command { get { return (OleDbCommand)base.Command; } }
     }
 
     public sealed class OleDbCommandBuilder : DbCommandBuilder
