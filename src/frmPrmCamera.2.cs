@@ -401,13 +401,13 @@ namespace TALRIVEX
                     txtPrsJobDesc.Text = CNIADBOperation.getJobDesc(txtPrsJobCode.Text);
                     // The religion list is selected by its stored value, not by text.
                     CNIADBOperation.setComboBoxByValue(lstPrsRelgCode, reader["PRS_RELIGION_CODE"].ToString());
-                    dtPrsBirthDate.Text = reader["PRS_BIRTH_DATE"].ToString();
+                    dtPrsBirthDate.Text = string.Format("{0:d}", reader["PRS_BIRTH_DATE"]);
                     txtPrsPrmNo.Text = reader["OTHER_PRM_NO"].ToString();
-                    txtPrsPrmEndDate.Text = reader["OTHER_PRM_EXP_DATE"].ToString();
+                    txtPrsPrmEndDate.Text = string.Format("{0:d}", reader["OTHER_PRM_EXP_DATE"]);
                     txtPrsPassportNo.Text = reader["PRS_PASSPORT_NO"].ToString();
-                    dtPrsPassportExpDate.Text = reader["PRS_PASSPORT_END_DATE"].ToString();
+                    dtPrsPassportExpDate.Text = string.Format("{0:d}", reader["PRS_PASSPORT_END_DATE"]);
                     txtPrsResidenceNo.Text = reader["PRS_RESIDENCE_NO"].ToString();
-                    dtPrsResidencyExpDate.Text = reader["PRS_RESIDENCE_END_DATE"].ToString();
+                    dtPrsResidencyExpDate.Text = string.Format("{0:d}", reader["PRS_RESIDENCE_END_DATE"]);
 
                     // DATA FROM  CONTRACTS  
 

@@ -1722,10 +1722,11 @@ namespace TALRIVEX
 
         private void open_nat_lov()
         {
+            // Shown first: Mono rebuilds a hidden grid's columns when it becomes visible.
+            panelNatLov.Visible = true;
             CNIADBOperation.adjustNatDataGrid(dataGridNat, textGridSearchNat, panelNatLov, lblNatLovSearch_A, lblNatLovSearch_E);
             var point = txtPrsNationalityCode.FindForm().PointToClient(txtPrsNationalityCode.Parent.PointToScreen(txtPrsNationalityCode.Location));
             panelNatLov.Location = new System.Drawing.Point(point.X - txtPrsNationalityCode.Width - panelNatLov.Width, point.Y + txtPrsNationalityCode.Height);
-            panelNatLov.Visible = true;
             textGridSearchNat.Focus();
             btncloseNatPannel.Location = new System.Drawing.Point(0, 0);
         }
@@ -1742,8 +1743,9 @@ namespace TALRIVEX
 
         private void dataGridNat_CellMouseDoubleClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
-            txtPrsNationalityCode.Text = dataGridNat["code", e.RowIndex].Value.ToString();
-            txtPrsNationalityDesc.Text = dataGridNat["country", e.RowIndex].Value.ToString() + " / " + dataGridNat["country_eng", e.RowIndex].Value.ToString();
+            // Columns by position (code, country, country_eng): Mono matches column names case-sensitively.
+            txtPrsNationalityCode.Text = dataGridNat[0, e.RowIndex].Value.ToString();
+            txtPrsNationalityDesc.Text = dataGridNat[1, e.RowIndex].Value.ToString() + " / " + dataGridNat[2, e.RowIndex].Value.ToString();
             panelNatLov.Visible = false;
         }
 
@@ -1754,10 +1756,11 @@ namespace TALRIVEX
 
         private void open_job_lov()
         {
+            // Shown first: Mono rebuilds a hidden grid's columns when it becomes visible.
+            panelJobLov.Visible = true;
             CNIADBOperation.adjustJobDataGrid(dataGridJob, textGridSearchJob, panelJobLov, lblJobLovSearch_A, lblJobLovSearch_E);
             var point = txtPrsJobCode.FindForm().PointToClient(txtPrsJobCode.Parent.PointToScreen(txtPrsJobCode.Location));
             panelJobLov.Location = new System.Drawing.Point(point.X - txtPrsJobCode.Width, point.Y + txtPrsJobCode.Height);
-            panelJobLov.Visible = true;
             textGridSearchJob.Focus();
             btncloseJobPannel.Location = new System.Drawing.Point(0, 0);
         }
@@ -1774,8 +1777,8 @@ namespace TALRIVEX
 
         private void dataGridJob_CellMouseDoubleClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
-            txtPrsJobCode.Text = dataGridJob["code", e.RowIndex].Value.ToString();
-            txtPrsJobDesc.Text = dataGridJob["description", e.RowIndex].Value.ToString();
+            txtPrsJobCode.Text = dataGridJob[0, e.RowIndex].Value.ToString();
+            txtPrsJobDesc.Text = dataGridJob[1, e.RowIndex].Value.ToString();
             panelJobLov.Visible = false;
         }
 

@@ -434,56 +434,56 @@ namespace TALRIVEX
             txtPrsJobDesc.Text = "";
 
             CNIADBOperation.setComboBoxByValue(lstPrsRelgCode, "");
-            // Setting Text to MinDate.ToString() relies on the picker parsing its own MinDate back
+            // Setting Text to MinDate.ToShortDateString() relies on the picker parsing its own MinDate back
             // under the current culture.
-            dtPrsBirthDate.Text = dtPrsBirthDate.MinDate.ToString();
+            dtPrsBirthDate.Text = dtPrsBirthDate.MinDate.ToShortDateString();
 
             txtPrsPrmNo.Text = "";
-            txtPrsPrmEndDate.Text = txtPrsPrmEndDate.MinDate.ToString();
+            txtPrsPrmEndDate.Text = txtPrsPrmEndDate.MinDate.ToShortDateString();
             txtPrsPassportNo.Text = "";
             // For the expiry pickers MinDate is the day the form opened, so a clear sets them to
             // that day rather than to an empty value.
-            dtPrsPassportExpDate.Text = dtPrsPassportExpDate.MinDate.ToString();
+            dtPrsPassportExpDate.Text = dtPrsPassportExpDate.MinDate.ToShortDateString();
             txtPrsResidenceNo.Text = "";
-            dtPrsResidencyExpDate.Text = dtPrsResidencyExpDate.MinDate.ToString();
+            dtPrsResidencyExpDate.Text = dtPrsResidencyExpDate.MinDate.ToShortDateString();
 
             CNIADBOperation.setComboBoxByValue(lstcontractType1, "");
             txtcontractNo1.Text = "";
             txtContractAuthName1.Text = "";
-            dtContractFromDate1.Text = dtContractFromDate1.MinDate.ToString();
-            dtContractToDate1.Text = dtContractToDate1.MinDate.ToString();
+            dtContractFromDate1.Text = dtContractFromDate1.MinDate.ToShortDateString();
+            dtContractToDate1.Text = dtContractToDate1.MinDate.ToShortDateString();
 
             CNIADBOperation.setComboBoxByValue(lstcontractType2, "");
             txtcontractNo2.Text = "";
             txtContractAuthName2.Text = "";
             // Contract pickers 2 to 6 take their reset value from the MinDate of the first
             // contract pickers.
-            dtContractFromDate2.Text = dtContractFromDate1.MinDate.ToString();
-            dtContractToDate2.Text = dtContractToDate1.MinDate.ToString();
+            dtContractFromDate2.Text = dtContractFromDate1.MinDate.ToShortDateString();
+            dtContractToDate2.Text = dtContractToDate1.MinDate.ToShortDateString();
 
             CNIADBOperation.setComboBoxByValue(lstcontractType3, "");
             txtcontractNo3.Text = "";
             txtContractAuthName3.Text = "";
-            dtContractFromDate3.Text = dtContractFromDate1.MinDate.ToString();
-            dtContractToDate3.Text = dtContractToDate1.MinDate.ToString();
+            dtContractFromDate3.Text = dtContractFromDate1.MinDate.ToShortDateString();
+            dtContractToDate3.Text = dtContractToDate1.MinDate.ToShortDateString();
 
             CNIADBOperation.setComboBoxByValue(lstcontractType4, "");
             txtcontractNo4.Text = "";
             txtContractAuthName4.Text = "";
-            dtContractFromDate4.Text = dtContractFromDate1.MinDate.ToString();
-            dtContractToDate4.Text = dtContractToDate1.MinDate.ToString();
+            dtContractFromDate4.Text = dtContractFromDate1.MinDate.ToShortDateString();
+            dtContractToDate4.Text = dtContractToDate1.MinDate.ToShortDateString();
 
             CNIADBOperation.setComboBoxByValue(lstcontractType5, "");
             txtcontractNo5.Text = "";
             txtContractAuthName5.Text = "";
-            dtContractFromDate5.Text = dtContractFromDate1.MinDate.ToString();
-            dtContractToDate5.Text = dtContractToDate1.MinDate.ToString();
+            dtContractFromDate5.Text = dtContractFromDate1.MinDate.ToShortDateString();
+            dtContractToDate5.Text = dtContractToDate1.MinDate.ToShortDateString();
 
             CNIADBOperation.setComboBoxByValue(lstcontractType6, "");
             txtcontractNo6.Text = "";
             txtContractAuthName6.Text = "";
-            dtContractFromDate6.Text = dtContractFromDate1.MinDate.ToString();
-            dtContractToDate6.Text = dtContractToDate1.MinDate.ToString();
+            dtContractFromDate6.Text = dtContractFromDate1.MinDate.ToShortDateString();
+            dtContractToDate6.Text = dtContractToDate1.MinDate.ToShortDateString();
             //--------------------------------------------------------------------
             //January 2019
             txtLocation1.Text = "";
