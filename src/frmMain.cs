@@ -18,6 +18,7 @@ namespace TALRIVEX
 
             addScreenButton("btnCompanies", "الشركات - Companies", delegate { return new frmCompanies(); });
             addScreenButton("btnMandoob", "المناديب - Representatives", delegate { return new frmMandoob(); });
+            addScreenButton("btnPrmPerson", "تصريح أشخاص - Person permit", delegate { return new frmPrmPerson(); });
 
             this.ClientSize = new Size(300, 330);
             this.Name = "frmMain";
