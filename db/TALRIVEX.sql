@@ -76,12 +76,13 @@ INSERT INTO SYSAREX_MANDOOB VALUES (1,
     '3', '', '',  '4', '', '',  '5', '', '',  '6', '', '');
 
 -- Lookups.
-CREATE TABLE SYSAREX_NATS (ID INTEGER PRIMARY KEY AUTOINCREMENT, CODE INT, COUNTRY TEXT, COUNTRY_ENG TEXT, LAST_ACCESS_DATE DATETIME);
+-- Lower-case names as the pick grids look them up (Mono's DataGridView matches column names case-sensitively).
+CREATE TABLE SYSAREX_NATS (ID INTEGER PRIMARY KEY AUTOINCREMENT, code INT, country TEXT, country_eng TEXT, last_access_date DATETIME);
 INSERT INTO SYSAREX_NATS (CODE, COUNTRY, COUNTRY_ENG) VALUES
     (1, 'الإمارات', 'UAE'), (2, 'مصر', 'Egypt'), (3, 'الهند', 'India'),
     (4, 'باكستان', 'Pakistan'), (5, 'الفلبين', 'Philippines'), (6, 'بريطانيا', 'United Kingdom');
 
-CREATE TABLE SYSAREX_JOBS (CODE INT, DESCRIPTION TEXT, DESCRIPTION_ENG TEXT, LAST_ACCESS_DATE DATETIME);
+CREATE TABLE SYSAREX_JOBS (code INT, description TEXT, description_eng TEXT, last_access_date DATETIME);
 INSERT INTO SYSAREX_JOBS (CODE, DESCRIPTION, DESCRIPTION_ENG) VALUES
     (10, 'مهندس', 'Engineer'), (20, 'سائق', 'Driver'), (30, 'فني', 'Technician'),
     (40, 'مندوب', 'Representative'), (50, 'محاسب', 'Accountant');

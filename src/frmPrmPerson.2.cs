@@ -160,11 +160,11 @@ namespace TALRIVEX
             txtPrsJobCode.Text = "";
             txtPrsJobDesc.Text = "";
             CNIADBOperation.setComboBoxByValue(lstPrsRelgCode, "");
-            dtPrsBirthDate.Text = dtPrsBirthDate.MinDate.ToString();
+            dtPrsBirthDate.Value = dtPrsBirthDate.MinDate;
             txtPrsPassportNo.Text = "";
-            dtPrsPassportExpDate.Text = dtPrsPassportExpDate.MinDate.ToString();
+            dtPrsPassportExpDate.Value = dtPrsPassportExpDate.MinDate;
             txtPrsResidenceNo.Text = "";
-            dtPrsResidencyExpDate.Text = dtPrsResidencyExpDate.MinDate.ToString();
+            dtPrsResidencyExpDate.Value = dtPrsResidencyExpDate.MinDate;
             txtPrsEmiratesId.Text = "";
             txtPrsEmail.Text = "";
             txtPrsFacebook.Text = "";
@@ -172,8 +172,8 @@ namespace TALRIVEX
             txtPrsTwitter.Text = "";
             txtPrsOtherMedia.Text = "";
             chkLaborFlag.Checked = false;
-            dtLbrFromDate.Text = dtLbrFromDate.MinDate.ToString();
-            dtLbrToDate.Text = dtLbrToDate.MinDate.ToString();
+            dtLbrFromDate.Value = dtLbrFromDate.MinDate;
+            dtLbrToDate.Value = dtLbrToDate.MinDate;
             txtLabrPrmNo.Text = "";
 
             txtcontractNo1.Text = "";

@@ -596,7 +596,7 @@ namespace TALRIVEX
             this.lbltxtPrsResidenceNo.Location = new System.Drawing.Point(10, 258);
             this.lbltxtPrsResidenceNo.Name = "lbltxtPrsResidenceNo";
             this.lbltxtPrsResidenceNo.TabIndex = 51;
-            this.lbltxtPrsResidenceNo.Text = "رقم الإقامة / Residence No.";
+            this.lbltxtPrsResidenceNo.Text = "Residence No. / رقم الإقامة";
             // 
             // txtPrsResidenceNo
             // 
@@ -614,7 +614,7 @@ namespace TALRIVEX
             this.lbldtPrsResidencyExpDate.Location = new System.Drawing.Point(490, 258);
             this.lbldtPrsResidencyExpDate.Name = "lbldtPrsResidencyExpDate";
             this.lbldtPrsResidencyExpDate.TabIndex = 53;
-            this.lbldtPrsResidencyExpDate.Text = "انتهاء الإقامة / Residency Expiry";
+            this.lbldtPrsResidencyExpDate.Text = "Residency Exp. / انتهاء الإقامة";
             // 
             // dtPrsResidencyExpDate
             // 
@@ -632,7 +632,7 @@ namespace TALRIVEX
             this.lbltxtPrsEmiratesId.Location = new System.Drawing.Point(10, 288);
             this.lbltxtPrsEmiratesId.Name = "lbltxtPrsEmiratesId";
             this.lbltxtPrsEmiratesId.TabIndex = 55;
-            this.lbltxtPrsEmiratesId.Text = "رقم الهوية / Emirates ID";
+            this.lbltxtPrsEmiratesId.Text = "Emirates ID / رقم الهوية";
             // 
             // txtPrsEmiratesId
             // 
@@ -670,7 +670,7 @@ namespace TALRIVEX
             this.lbltxtPrsFacebook.Location = new System.Drawing.Point(10, 318);
             this.lbltxtPrsFacebook.Name = "lbltxtPrsFacebook";
             this.lbltxtPrsFacebook.TabIndex = 60;
-            this.lbltxtPrsFacebook.Text = "فيسبوك / Facebook";
+            this.lbltxtPrsFacebook.Text = "Facebook / فيسبوك";
             // 
             // txtPrsFacebook
             // 
@@ -685,7 +685,7 @@ namespace TALRIVEX
             this.lbltxtPrsInstagram.Location = new System.Drawing.Point(490, 318);
             this.lbltxtPrsInstagram.Name = "lbltxtPrsInstagram";
             this.lbltxtPrsInstagram.TabIndex = 62;
-            this.lbltxtPrsInstagram.Text = "إنستغرام / Instagram";
+            this.lbltxtPrsInstagram.Text = "Instagram / إنستغرام";
             // 
             // txtPrsInstagram
             // 
@@ -700,7 +700,7 @@ namespace TALRIVEX
             this.lbltxtPrsTwitter.Location = new System.Drawing.Point(10, 348);
             this.lbltxtPrsTwitter.Name = "lbltxtPrsTwitter";
             this.lbltxtPrsTwitter.TabIndex = 64;
-            this.lbltxtPrsTwitter.Text = "تويتر / Twitter";
+            this.lbltxtPrsTwitter.Text = "Twitter / تويتر";
             // 
             // txtPrsTwitter
             // 
@@ -715,7 +715,7 @@ namespace TALRIVEX
             this.lbltxtPrsOtherMedia.Location = new System.Drawing.Point(490, 348);
             this.lbltxtPrsOtherMedia.Name = "lbltxtPrsOtherMedia";
             this.lbltxtPrsOtherMedia.TabIndex = 66;
-            this.lbltxtPrsOtherMedia.Text = "أخرى / Other Media";
+            this.lbltxtPrsOtherMedia.Text = "Other Media / أخرى";
             // 
             // txtPrsOtherMedia
             // 
@@ -730,7 +730,7 @@ namespace TALRIVEX
             this.lbltxtRemarks.Location = new System.Drawing.Point(10, 378);
             this.lbltxtRemarks.Name = "lbltxtRemarks";
             this.lbltxtRemarks.TabIndex = 68;
-            this.lbltxtRemarks.Text = "ملاحظات / Remarks";
+            this.lbltxtRemarks.Text = "Remarks / ملاحظات";
             // 
             // txtRemarks
             // 
@@ -860,7 +860,7 @@ namespace TALRIVEX
             this.label12.Location = new System.Drawing.Point(10, 22);
             this.label12.Name = "label12";
             this.label12.TabIndex = 81;
-            this.label12.Text = "رقم العقد / Contract No.";
+            this.label12.Text = "Contract No. / رقم العقد";
             // 
             // label13
             // 
@@ -868,7 +868,7 @@ namespace TALRIVEX
             this.label13.Location = new System.Drawing.Point(130, 22);
             this.label13.Name = "label13";
             this.label13.TabIndex = 82;
-            this.label13.Text = "المواقع / Locations";
+            this.label13.Text = "Locations / المواقع";
             // 
             // label14
             // 
@@ -876,7 +876,7 @@ namespace TALRIVEX
             this.label14.Location = new System.Drawing.Point(600, 22);
             this.label14.Name = "label14";
             this.label14.TabIndex = 83;
-            this.label14.Text = "أرقام المواقع / Location Nos.";
+            this.label14.Text = "Location Nos. / أرقام المواقع";
             // 
             // txtcontractNo1
             // 

@@ -29,6 +29,7 @@ namespace TALRIVEX.Tests
         private static frmPrmPerson Filled(TestDb db)
         {
             frmPrmPerson form = new frmPrmPerson();
+            form.Show(); // the pickers have their Text once shown
             Pick(form, "lstTypeCode", "1");
             Pick(form, "lstTransCode", "1");
             Get<ComboBox>(form, "lstCompanyCode").SelectedIndex = 0;
@@ -72,20 +73,35 @@ namespace TALRIVEX.Tests
         }
 
         [Fact]
-        public void SavesWithNextIdAndPrintsPersonOrMandoobReport()
+        public void SavesWithNextIdPrintsPersonOrMandoobReportAndRefills()
         {
             using (TestDb db = new TestDb())
-            using (frmPrmPerson form = Filled(db))
             {
-                Assert.Equal("TALRIVEX.RptPrmPerson.rdlc", SaveAndPrint(form));
-                Assert.Equal("123456", db.Scalar("select PRS_UN_NO from SYSAREX_PERM where id = 1"));
-                Assert.Equal("m.ali@example.com", db.Scalar("select EMAIL from SYSAREX_PERM where id = 1"));
-                Assert.StartsWith("1-", (string)db.Scalar("select APP_ID from SYSAREX_PERM where id = 1"));
-                Assert.NotNull(db.Scalar("select BARCODE_BIG from SYSAREX_PERM where id = 1"));
+                using (frmPrmPerson form = Filled(db))
+                {
+                    Assert.Equal("TALRIVEX.RptPrmPerson.rdlc", SaveAndPrint(form));
+                    Assert.Equal("123456", db.Scalar("select PRS_UN_NO from SYSAREX_PERM where id = 1"));
+                    Assert.Equal("m.ali@example.com", db.Scalar("select EMAIL from SYSAREX_PERM where id = 1"));
+                    Assert.StartsWith("1-", (string)db.Scalar("select APP_ID from SYSAREX_PERM where id = 1"));
+                    Assert.NotNull(db.Scalar("select BARCODE_BIG from SYSAREX_PERM where id = 1"));
 
-                Pick(form, "lstTypeCode", "4");
-                Assert.Equal("TALRIVEX.RptPrmMandoob.rdlc", SaveAndPrint(form));
-                Assert.Equal(4L, Convert.ToInt64(db.Scalar("select TYPE_CODE from SYSAREX_PERM where id = 2")));
+                    Pick(form, "lstTypeCode", "4");
+                    Assert.Equal("TALRIVEX.RptPrmMandoob.rdlc", SaveAndPrint(form));
+                    Assert.Equal(4L, Convert.ToInt64(db.Scalar("select TYPE_CODE from SYSAREX_PERM where id = 2")));
+                }
+                // A new form refills from the saved person when its unified number is typed and left.
+                using (frmPrmPerson again = new frmPrmPerson())
+                using (new DialogCloser(DialogResult.Yes))
+                {
+                    again.Show();
+                    Get<CheckBox>(again, "chkUseDBforRetrieve").Checked = true;
+                    TextBox unified = Get<TextBox>(again, "txtPrsUnifiedNo");
+                    Call(again, "txtPrsUnifiedNo_KeyDown", unified, new KeyEventArgs(Keys.D1));
+                    unified.Text = "123456";
+                    Call(again, "txtPrsUnifiedNo_Leave", unified, EventArgs.Empty);
+                    Assert.Equal(new DateTime(1990, 5, 17), Get<DateTimePicker>(again, "dtPrsBirthDate").Value);
+                    Assert.Equal("m.ali@example.com", Get<TextBox>(again, "txtPrsEmail").Text);
+                }
             }
         }
 
