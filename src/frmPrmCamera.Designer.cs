@@ -1743,9 +1743,8 @@ namespace TALRIVEX
 
         private void dataGridNat_CellMouseDoubleClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
-            // Columns by position (code, country, country_eng): Mono matches column names case-sensitively.
-            txtPrsNationalityCode.Text = dataGridNat[0, e.RowIndex].Value.ToString();
-            txtPrsNationalityDesc.Text = dataGridNat[1, e.RowIndex].Value.ToString() + " / " + dataGridNat[2, e.RowIndex].Value.ToString();
+            txtPrsNationalityCode.Text = dataGridNat["code", e.RowIndex].Value.ToString();
+            txtPrsNationalityDesc.Text = dataGridNat["country", e.RowIndex].Value.ToString() + " / " + dataGridNat["country_eng", e.RowIndex].Value.ToString();
             panelNatLov.Visible = false;
         }
 
@@ -1777,8 +1776,8 @@ namespace TALRIVEX
 
         private void dataGridJob_CellMouseDoubleClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
-            txtPrsJobCode.Text = dataGridJob[0, e.RowIndex].Value.ToString();
-            txtPrsJobDesc.Text = dataGridJob[1, e.RowIndex].Value.ToString();
+            txtPrsJobCode.Text = dataGridJob["code", e.RowIndex].Value.ToString();
+            txtPrsJobDesc.Text = dataGridJob["description", e.RowIndex].Value.ToString();
             panelJobLov.Visible = false;
         }
 
