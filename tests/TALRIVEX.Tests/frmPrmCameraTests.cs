@@ -62,21 +62,27 @@ namespace TALRIVEX.Tests
         public void SaveAndPrintStoresThePermitAndOpensRptPrmCamera()
         {
             using (TestDb db = new TestDb())
-            using (DialogCloser closer = new DialogCloser())
-            using (Timer watch = new Timer { Interval = 20 })
+            using (Timer closer = new Timer { Interval = 100 })
             {
                 frmPrmCamera form = FilledForm(db);
-                Form viewer = null;
-                watch.Tick += delegate { viewer = viewer ?? Application.OpenForms.OfType<frmRptViewer>().FirstOrDefault(); };
-                watch.Start();
-
+                string report = null;
+                // Closes the modal report window after reading which report it loaded.
+                closer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (open is frmRptViewer)
+                            report = Get<Microsoft.Reporting.WinForms.ReportViewer>(open, "reportViewer1").LocalReport.ReportEmbeddedResource;
+                        open.DialogResult = DialogResult.OK;
+                    }
+                };
+                closer.Start();
                 Call(form, "btnVldSavePrint_Click");
                 form.Close();
 
+                Assert.Equal("TALRIVEX.RptPrmCamera.rdlc", report);
                 Assert.Equal("7|CAM-1|Nikon|5|784123", db.Scalar("select TYPE_CODE || '|' || SHIP_CAMERA_NO_1 || '|' || SHIP_CAMERA_NAME_1 || '|' || AREA_NO_1 || '|' || PRS_UN_NO from SYSAREX_PERM"));
                 Assert.Equal(3L, db.Scalar("select (BARCODE is not null) + (BARCODE_SMALL is not null) + (BARCODE_BIG is not null) from SYSAREX_PERM"));
-                Assert.NotNull(viewer);
-                Assert.Equal("TALRIVEX.RptPrmCamera.rdlc", Get<string>(viewer, "reportPath"));
             }
         }
 
