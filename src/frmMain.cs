@@ -18,6 +18,7 @@ namespace TALRIVEX
 
             addScreenButton("btnCompanies", "الشركات - Companies", delegate { return new frmCompanies(); });
             addScreenButton("btnMandoob", "المناديب - Representatives", delegate { return new frmMandoob(); });
+            addScreenButton("btnPrmShip", "تصريح سفينة - Ship permit", delegate { return new frmPrmShip(); });
 
             this.ClientSize = new Size(300, 330);
             this.Name = "frmMain";

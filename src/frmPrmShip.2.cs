@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using TECIT.TBarCode;
 using System.Data.OleDb;
 
-using Microsoft.Office.Interop.Word;
 
 
 using System.Drawing.Imaging;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using Microsoft.Office.Interop.Word;
 using Microsoft.Reporting.WinForms;
 using CodeVendor.Controls;
 using System.Data.SqlClient;
