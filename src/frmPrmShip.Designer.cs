@@ -223,7 +223,7 @@ namespace TALRIVEX
             this.btncloseNatPannel.TabIndex = 86;
             this.btncloseNatPannel.Text = "X";
             this.btncloseNatPannel.UseVisualStyleBackColor = true;
-            this.btncloseNatPannel.Click += new System.Windows.Forms.EventHandler(this.btncloseNatPannel_Click);
+            this.btncloseNatPannel.Click += new System.EventHandler(this.btncloseNatPannel_Click);
             // 
             // lblPannelNatTitle
             // 
@@ -245,7 +245,7 @@ namespace TALRIVEX
             this.textGridSearchNat.Name = "textGridSearchNat";
             this.textGridSearchNat.Size = new System.Drawing.Size(200, 20);
             this.textGridSearchNat.TabIndex = 87;
-            this.textGridSearchNat.TextChanged += new System.Windows.Forms.EventHandler(this.textGridSearchNat_TextChanged);
+            this.textGridSearchNat.TextChanged += new System.EventHandler(this.textGridSearchNat_TextChanged);
             // 
             // lblNatLovSearch_A
             // 
@@ -343,8 +343,8 @@ namespace TALRIVEX
             this.lstTransCode.Name = "lstTransCode";
             this.lstTransCode.Size = new System.Drawing.Size(230, 21);
             this.lstTransCode.TabIndex = 2;
-            this.lstTransCode.SelectedIndexChanged += new System.Windows.Forms.EventHandler(this.lstTransCode_SelectedIndexChanged);
-            this.lstTransCode.SelectionChangeCommitted += new System.Windows.Forms.EventHandler(this.lstTransCode_SelectionChangeCommitted);
+            this.lstTransCode.SelectedIndexChanged += new System.EventHandler(this.lstTransCode_SelectedIndexChanged);
+            this.lstTransCode.SelectionChangeCommitted += new System.EventHandler(this.lstTransCode_SelectionChangeCommitted);
             // 
             // lbllstTransCodeA
             // 
@@ -413,7 +413,7 @@ namespace TALRIVEX
             this.txtPrmNo.Tag = "";
             this.txtPrmNo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtPrmNo_KeyDown);
             this.txtPrmNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPrmNo_KeyPress);
-            this.txtPrmNo.Leave += new System.Windows.Forms.EventHandler(this.txtPrmNo_Leave);
+            this.txtPrmNo.Leave += new System.EventHandler(this.txtPrmNo_Leave);
             // 
             // lbltxtPrmNoA
             // 
@@ -541,7 +541,7 @@ namespace TALRIVEX
             this.txtShipNumber.Size = new System.Drawing.Size(230, 20);
             this.txtShipNumber.TabIndex = 9;
             this.txtShipNumber.Tag = "";
-            this.txtShipNumber.Leave += new System.Windows.Forms.EventHandler(this.txtShipNumber_Leave);
+            this.txtShipNumber.Leave += new System.EventHandler(this.txtShipNumber_Leave);
             // 
             // lbltxtShipNumberA
             // 
@@ -650,8 +650,8 @@ namespace TALRIVEX
             this.txtShipNatCode.TabIndex = 14;
             this.txtShipNatCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtPrsNationalityCode_KeyDown);
             this.txtShipNatCode.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPrsNationalityCode_KeyPress);
-            this.txtShipNatCode.Leave += new System.Windows.Forms.EventHandler(this.txtPrsNationalityCode_Leave);
-            this.txtShipNatCode.TextChanged += new System.Windows.Forms.EventHandler(this.txtPrsNationalityCode_TextChanged);
+            this.txtShipNatCode.Leave += new System.EventHandler(this.txtPrsNationalityCode_Leave);
+            this.txtShipNatCode.TextChanged += new System.EventHandler(this.txtPrsNationalityCode_TextChanged);
             // 
             // btnOpenNatList
             // 
@@ -661,7 +661,7 @@ namespace TALRIVEX
             this.btnOpenNatList.TabIndex = 15;
             this.btnOpenNatList.Text = "...";
             this.btnOpenNatList.UseVisualStyleBackColor = true;
-            this.btnOpenNatList.Click += new System.Windows.Forms.EventHandler(this.btnOpenNatList_Click);
+            this.btnOpenNatList.Click += new System.EventHandler(this.btnOpenNatList_Click);
             // 
             // txtShipNatDesc
             // 
@@ -1651,7 +1651,7 @@ namespace TALRIVEX
             this.btnclearForm.TabIndex = 94;
             this.btnclearForm.Text = "مسح / Clear";
             this.btnclearForm.UseVisualStyleBackColor = true;
-            this.btnclearForm.Click += new System.Windows.Forms.EventHandler(this.btnclearForm_Click);
+            this.btnclearForm.Click += new System.EventHandler(this.btnclearForm_Click);
             // 
             // btnVldSavePrint
             // 
@@ -1661,7 +1661,7 @@ namespace TALRIVEX
             this.btnVldSavePrint.TabIndex = 95;
             this.btnVldSavePrint.Text = "حفظ وطباعة / Save && Print";
             this.btnVldSavePrint.UseVisualStyleBackColor = true;
-            this.btnVldSavePrint.Click += new System.Windows.Forms.EventHandler(this.btnVldSavePrint_Click);
+            this.btnVldSavePrint.Click += new System.EventHandler(this.btnVldSavePrint_Click);
             // 
             // txtDBID_PK
             // 
