@@ -479,7 +479,7 @@ namespace TALRIVEX
                 txtShipNatCode.Text = txtShipNatCode.Text;
                 txtShipNatDesc.Text = CNIADBOperation.getNatDesc(txtShipNatCode.Text);
 
-                txtShipLicExpDate.Text = rsdr["SHIP_LIC_EXP_DATE"].ToString();
+                txtShipLicExpDate.Text = ((DateTime)rsdr["SHIP_LIC_EXP_DATE"]).ToShortDateString();
                 txtShipNumber.Text = rsdr["SHIP_NO"].ToString();
                 txtShipOwner.Text = rsdr["SHIP_OWNER"].ToString();
                 txtShipName.Text = rsdr["SHIP_NAME"].ToString();

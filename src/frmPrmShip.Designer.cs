@@ -903,47 +903,47 @@ namespace TALRIVEX
             this.lbllstcontractType1A.AutoSize = true;
             this.lbllstcontractType1A.Location = new System.Drawing.Point(30, 8);
             this.lbllstcontractType1A.Name = "lbllstcontractType1A";
-            this.lbllstcontractType1A.Text = "نوع العقد / Contract Type";
+            this.lbllstcontractType1A.Text = "نوع العقد / Type";
             // 
             // lbltxtcontractNo1A
             // 
             this.lbltxtcontractNo1A.AutoSize = true;
-            this.lbltxtcontractNo1A.Location = new System.Drawing.Point(185, 8);
+            this.lbltxtcontractNo1A.Location = new System.Drawing.Point(165, 8);
             this.lbltxtcontractNo1A.Name = "lbltxtcontractNo1A";
-            this.lbltxtcontractNo1A.Text = "رقم العقد / Contract No.";
+            this.lbltxtcontractNo1A.Text = "رقم العقد / No.";
             // 
             // lbltxtContractAuthName1A
             // 
             this.lbltxtContractAuthName1A.AutoSize = true;
-            this.lbltxtContractAuthName1A.Location = new System.Drawing.Point(280, 8);
+            this.lbltxtContractAuthName1A.Location = new System.Drawing.Point(250, 8);
             this.lbltxtContractAuthName1A.Name = "lbltxtContractAuthName1A";
-            this.lbltxtContractAuthName1A.Text = "جهة التعاقد / Contracting Authority";
+            this.lbltxtContractAuthName1A.Text = "جهة التعاقد / Authority";
             // 
             // lbldtContractFromDate1A
             // 
             this.lbldtContractFromDate1A.AutoSize = true;
-            this.lbldtContractFromDate1A.Location = new System.Drawing.Point(465, 8);
+            this.lbldtContractFromDate1A.Location = new System.Drawing.Point(415, 8);
             this.lbldtContractFromDate1A.Name = "lbldtContractFromDate1A";
-            this.lbldtContractFromDate1A.Text = "من تاريخ / From";
+            this.lbldtContractFromDate1A.Text = "من / From";
             // 
             // lbldtContractToDate1A
             // 
             this.lbldtContractToDate1A.AutoSize = true;
-            this.lbldtContractToDate1A.Location = new System.Drawing.Point(580, 8);
+            this.lbldtContractToDate1A.Location = new System.Drawing.Point(525, 8);
             this.lbldtContractToDate1A.Name = "lbldtContractToDate1A";
-            this.lbldtContractToDate1A.Text = "إلى تاريخ / To";
+            this.lbldtContractToDate1A.Text = "إلى / To";
             // 
             // label15
             // 
             this.label15.AutoSize = true;
-            this.label15.Location = new System.Drawing.Point(695, 8);
+            this.label15.Location = new System.Drawing.Point(635, 8);
             this.label15.Name = "label15";
             this.label15.Text = "رقم الموقع / Location No.";
             // 
             // label16
             // 
             this.label16.AutoSize = true;
-            this.label16.Location = new System.Drawing.Point(790, 8);
+            this.label16.Location = new System.Drawing.Point(765, 8);
             this.label16.Name = "label16";
             this.label16.Text = "الموقع / Location";
             // 
@@ -959,23 +959,23 @@ namespace TALRIVEX
             this.lstcontractType1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.lstcontractType1.Location = new System.Drawing.Point(30, 30);
             this.lstcontractType1.Name = "lstcontractType1";
-            this.lstcontractType1.Size = new System.Drawing.Size(150, 21);
+            this.lstcontractType1.Size = new System.Drawing.Size(130, 21);
             this.lstcontractType1.TabIndex = 24;
             // 
             // txtcontractNo1
             // 
-            this.txtcontractNo1.Location = new System.Drawing.Point(185, 30);
+            this.txtcontractNo1.Location = new System.Drawing.Point(165, 30);
             this.txtcontractNo1.Name = "txtcontractNo1";
-            this.txtcontractNo1.Size = new System.Drawing.Size(90, 20);
+            this.txtcontractNo1.Size = new System.Drawing.Size(80, 20);
             this.txtcontractNo1.TabIndex = 25;
             this.txtcontractNo1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtcontractNo1_KeyDown);
             this.txtcontractNo1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtcontractNo1_KeyPress);
             // 
             // txtContractAuthName1
             // 
-            this.txtContractAuthName1.Location = new System.Drawing.Point(280, 30);
+            this.txtContractAuthName1.Location = new System.Drawing.Point(250, 30);
             this.txtContractAuthName1.Name = "txtContractAuthName1";
-            this.txtContractAuthName1.Size = new System.Drawing.Size(180, 20);
+            this.txtContractAuthName1.Size = new System.Drawing.Size(160, 20);
             this.txtContractAuthName1.TabIndex = 26;
             this.txtContractAuthName1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtContractAuthName1_KeyDown);
             this.txtContractAuthName1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtContractAuthName1_KeyPress);
@@ -983,35 +983,35 @@ namespace TALRIVEX
             // dtContractFromDate1
             // 
             this.dtContractFromDate1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtContractFromDate1.Location = new System.Drawing.Point(465, 30);
+            this.dtContractFromDate1.Location = new System.Drawing.Point(415, 30);
             this.dtContractFromDate1.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             this.dtContractFromDate1.Name = "dtContractFromDate1";
-            this.dtContractFromDate1.Size = new System.Drawing.Size(110, 20);
+            this.dtContractFromDate1.Size = new System.Drawing.Size(105, 20);
             this.dtContractFromDate1.TabIndex = 27;
             this.dtContractFromDate1.Value = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             // 
             // dtContractToDate1
             // 
             this.dtContractToDate1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtContractToDate1.Location = new System.Drawing.Point(580, 30);
+            this.dtContractToDate1.Location = new System.Drawing.Point(525, 30);
             this.dtContractToDate1.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             this.dtContractToDate1.Name = "dtContractToDate1";
-            this.dtContractToDate1.Size = new System.Drawing.Size(110, 20);
+            this.dtContractToDate1.Size = new System.Drawing.Size(105, 20);
             this.dtContractToDate1.TabIndex = 28;
             this.dtContractToDate1.Value = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             // 
             // txtLocationNo1
             // 
-            this.txtLocationNo1.Location = new System.Drawing.Point(695, 30);
+            this.txtLocationNo1.Location = new System.Drawing.Point(635, 30);
             this.txtLocationNo1.Name = "txtLocationNo1";
-            this.txtLocationNo1.Size = new System.Drawing.Size(90, 20);
+            this.txtLocationNo1.Size = new System.Drawing.Size(125, 20);
             this.txtLocationNo1.TabIndex = 29;
             // 
             // txtLocation1
             // 
-            this.txtLocation1.Location = new System.Drawing.Point(790, 30);
+            this.txtLocation1.Location = new System.Drawing.Point(765, 30);
             this.txtLocation1.Name = "txtLocation1";
-            this.txtLocation1.Size = new System.Drawing.Size(170, 20);
+            this.txtLocation1.Size = new System.Drawing.Size(195, 20);
             this.txtLocation1.TabIndex = 30;
             this.txtLocation1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtLocation1_KeyDown);
             this.txtLocation1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtLocation1_KeyPress);
@@ -1028,23 +1028,23 @@ namespace TALRIVEX
             this.lstcontractType2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.lstcontractType2.Location = new System.Drawing.Point(30, 58);
             this.lstcontractType2.Name = "lstcontractType2";
-            this.lstcontractType2.Size = new System.Drawing.Size(150, 21);
+            this.lstcontractType2.Size = new System.Drawing.Size(130, 21);
             this.lstcontractType2.TabIndex = 31;
             // 
             // txtcontractNo2
             // 
-            this.txtcontractNo2.Location = new System.Drawing.Point(185, 58);
+            this.txtcontractNo2.Location = new System.Drawing.Point(165, 58);
             this.txtcontractNo2.Name = "txtcontractNo2";
-            this.txtcontractNo2.Size = new System.Drawing.Size(90, 20);
+            this.txtcontractNo2.Size = new System.Drawing.Size(80, 20);
             this.txtcontractNo2.TabIndex = 32;
             this.txtcontractNo2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtcontractNo2_KeyDown);
             this.txtcontractNo2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtcontractNo2_KeyPress);
             // 
             // txtContractAuthName2
             // 
-            this.txtContractAuthName2.Location = new System.Drawing.Point(280, 58);
+            this.txtContractAuthName2.Location = new System.Drawing.Point(250, 58);
             this.txtContractAuthName2.Name = "txtContractAuthName2";
-            this.txtContractAuthName2.Size = new System.Drawing.Size(180, 20);
+            this.txtContractAuthName2.Size = new System.Drawing.Size(160, 20);
             this.txtContractAuthName2.TabIndex = 33;
             this.txtContractAuthName2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtContractAuthName2_KeyDown);
             this.txtContractAuthName2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtContractAuthName2_KeyPress);
@@ -1052,35 +1052,35 @@ namespace TALRIVEX
             // dtContractFromDate2
             // 
             this.dtContractFromDate2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtContractFromDate2.Location = new System.Drawing.Point(465, 58);
+            this.dtContractFromDate2.Location = new System.Drawing.Point(415, 58);
             this.dtContractFromDate2.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             this.dtContractFromDate2.Name = "dtContractFromDate2";
-            this.dtContractFromDate2.Size = new System.Drawing.Size(110, 20);
+            this.dtContractFromDate2.Size = new System.Drawing.Size(105, 20);
             this.dtContractFromDate2.TabIndex = 34;
             this.dtContractFromDate2.Value = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             // 
             // dtContractToDate2
             // 
             this.dtContractToDate2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtContractToDate2.Location = new System.Drawing.Point(580, 58);
+            this.dtContractToDate2.Location = new System.Drawing.Point(525, 58);
             this.dtContractToDate2.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             this.dtContractToDate2.Name = "dtContractToDate2";
-            this.dtContractToDate2.Size = new System.Drawing.Size(110, 20);
+            this.dtContractToDate2.Size = new System.Drawing.Size(105, 20);
             this.dtContractToDate2.TabIndex = 35;
             this.dtContractToDate2.Value = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             // 
             // txtLocationNo2
             // 
-            this.txtLocationNo2.Location = new System.Drawing.Point(695, 58);
+            this.txtLocationNo2.Location = new System.Drawing.Point(635, 58);
             this.txtLocationNo2.Name = "txtLocationNo2";
-            this.txtLocationNo2.Size = new System.Drawing.Size(90, 20);
+            this.txtLocationNo2.Size = new System.Drawing.Size(125, 20);
             this.txtLocationNo2.TabIndex = 36;
             // 
             // txtLocation2
             // 
-            this.txtLocation2.Location = new System.Drawing.Point(790, 58);
+            this.txtLocation2.Location = new System.Drawing.Point(765, 58);
             this.txtLocation2.Name = "txtLocation2";
-            this.txtLocation2.Size = new System.Drawing.Size(170, 20);
+            this.txtLocation2.Size = new System.Drawing.Size(195, 20);
             this.txtLocation2.TabIndex = 37;
             this.txtLocation2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtLocation2_KeyDown);
             this.txtLocation2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtLocation2_KeyPress);
@@ -1097,23 +1097,23 @@ namespace TALRIVEX
             this.lstcontractType3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.lstcontractType3.Location = new System.Drawing.Point(30, 86);
             this.lstcontractType3.Name = "lstcontractType3";
-            this.lstcontractType3.Size = new System.Drawing.Size(150, 21);
+            this.lstcontractType3.Size = new System.Drawing.Size(130, 21);
             this.lstcontractType3.TabIndex = 38;
             // 
             // txtcontractNo3
             // 
-            this.txtcontractNo3.Location = new System.Drawing.Point(185, 86);
+            this.txtcontractNo3.Location = new System.Drawing.Point(165, 86);
             this.txtcontractNo3.Name = "txtcontractNo3";
-            this.txtcontractNo3.Size = new System.Drawing.Size(90, 20);
+            this.txtcontractNo3.Size = new System.Drawing.Size(80, 20);
             this.txtcontractNo3.TabIndex = 39;
             this.txtcontractNo3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtcontractNo3_KeyDown);
             this.txtcontractNo3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtcontractNo3_KeyPress);
             // 
             // txtContractAuthName3
             // 
-            this.txtContractAuthName3.Location = new System.Drawing.Point(280, 86);
+            this.txtContractAuthName3.Location = new System.Drawing.Point(250, 86);
             this.txtContractAuthName3.Name = "txtContractAuthName3";
-            this.txtContractAuthName3.Size = new System.Drawing.Size(180, 20);
+            this.txtContractAuthName3.Size = new System.Drawing.Size(160, 20);
             this.txtContractAuthName3.TabIndex = 40;
             this.txtContractAuthName3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtContractAuthName3_KeyDown);
             this.txtContractAuthName3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtContractAuthName3_KeyPress);
@@ -1121,35 +1121,35 @@ namespace TALRIVEX
             // dtContractFromDate3
             // 
             this.dtContractFromDate3.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtContractFromDate3.Location = new System.Drawing.Point(465, 86);
+            this.dtContractFromDate3.Location = new System.Drawing.Point(415, 86);
             this.dtContractFromDate3.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             this.dtContractFromDate3.Name = "dtContractFromDate3";
-            this.dtContractFromDate3.Size = new System.Drawing.Size(110, 20);
+            this.dtContractFromDate3.Size = new System.Drawing.Size(105, 20);
             this.dtContractFromDate3.TabIndex = 41;
             this.dtContractFromDate3.Value = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             // 
             // dtContractToDate3
             // 
             this.dtContractToDate3.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtContractToDate3.Location = new System.Drawing.Point(580, 86);
+            this.dtContractToDate3.Location = new System.Drawing.Point(525, 86);
             this.dtContractToDate3.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             this.dtContractToDate3.Name = "dtContractToDate3";
-            this.dtContractToDate3.Size = new System.Drawing.Size(110, 20);
+            this.dtContractToDate3.Size = new System.Drawing.Size(105, 20);
             this.dtContractToDate3.TabIndex = 42;
             this.dtContractToDate3.Value = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             // 
             // txtLocationNo3
             // 
-            this.txtLocationNo3.Location = new System.Drawing.Point(695, 86);
+            this.txtLocationNo3.Location = new System.Drawing.Point(635, 86);
             this.txtLocationNo3.Name = "txtLocationNo3";
-            this.txtLocationNo3.Size = new System.Drawing.Size(90, 20);
+            this.txtLocationNo3.Size = new System.Drawing.Size(125, 20);
             this.txtLocationNo3.TabIndex = 43;
             // 
             // txtLocation3
             // 
-            this.txtLocation3.Location = new System.Drawing.Point(790, 86);
+            this.txtLocation3.Location = new System.Drawing.Point(765, 86);
             this.txtLocation3.Name = "txtLocation3";
-            this.txtLocation3.Size = new System.Drawing.Size(170, 20);
+            this.txtLocation3.Size = new System.Drawing.Size(195, 20);
             this.txtLocation3.TabIndex = 44;
             this.txtLocation3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtLocation3_KeyDown);
             this.txtLocation3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtLocation3_KeyPress);
@@ -1166,23 +1166,23 @@ namespace TALRIVEX
             this.lstcontractType4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.lstcontractType4.Location = new System.Drawing.Point(30, 114);
             this.lstcontractType4.Name = "lstcontractType4";
-            this.lstcontractType4.Size = new System.Drawing.Size(150, 21);
+            this.lstcontractType4.Size = new System.Drawing.Size(130, 21);
             this.lstcontractType4.TabIndex = 45;
             // 
             // txtcontractNo4
             // 
-            this.txtcontractNo4.Location = new System.Drawing.Point(185, 114);
+            this.txtcontractNo4.Location = new System.Drawing.Point(165, 114);
             this.txtcontractNo4.Name = "txtcontractNo4";
-            this.txtcontractNo4.Size = new System.Drawing.Size(90, 20);
+            this.txtcontractNo4.Size = new System.Drawing.Size(80, 20);
             this.txtcontractNo4.TabIndex = 46;
             this.txtcontractNo4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtcontractNo4_KeyDown);
             this.txtcontractNo4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtcontractNo4_KeyPress);
             // 
             // txtContractAuthName4
             // 
-            this.txtContractAuthName4.Location = new System.Drawing.Point(280, 114);
+            this.txtContractAuthName4.Location = new System.Drawing.Point(250, 114);
             this.txtContractAuthName4.Name = "txtContractAuthName4";
-            this.txtContractAuthName4.Size = new System.Drawing.Size(180, 20);
+            this.txtContractAuthName4.Size = new System.Drawing.Size(160, 20);
             this.txtContractAuthName4.TabIndex = 47;
             this.txtContractAuthName4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtContractAuthName4_KeyDown);
             this.txtContractAuthName4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtContractAuthName4_KeyPress);
@@ -1190,35 +1190,35 @@ namespace TALRIVEX
             // dtContractFromDate4
             // 
             this.dtContractFromDate4.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtContractFromDate4.Location = new System.Drawing.Point(465, 114);
+            this.dtContractFromDate4.Location = new System.Drawing.Point(415, 114);
             this.dtContractFromDate4.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             this.dtContractFromDate4.Name = "dtContractFromDate4";
-            this.dtContractFromDate4.Size = new System.Drawing.Size(110, 20);
+            this.dtContractFromDate4.Size = new System.Drawing.Size(105, 20);
             this.dtContractFromDate4.TabIndex = 48;
             this.dtContractFromDate4.Value = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             // 
             // dtContractToDate4
             // 
             this.dtContractToDate4.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtContractToDate4.Location = new System.Drawing.Point(580, 114);
+            this.dtContractToDate4.Location = new System.Drawing.Point(525, 114);
             this.dtContractToDate4.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             this.dtContractToDate4.Name = "dtContractToDate4";
-            this.dtContractToDate4.Size = new System.Drawing.Size(110, 20);
+            this.dtContractToDate4.Size = new System.Drawing.Size(105, 20);
             this.dtContractToDate4.TabIndex = 49;
             this.dtContractToDate4.Value = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             // 
             // txtLocationNo4
             // 
-            this.txtLocationNo4.Location = new System.Drawing.Point(695, 114);
+            this.txtLocationNo4.Location = new System.Drawing.Point(635, 114);
             this.txtLocationNo4.Name = "txtLocationNo4";
-            this.txtLocationNo4.Size = new System.Drawing.Size(90, 20);
+            this.txtLocationNo4.Size = new System.Drawing.Size(125, 20);
             this.txtLocationNo4.TabIndex = 50;
             // 
             // txtLocation4
             // 
-            this.txtLocation4.Location = new System.Drawing.Point(790, 114);
+            this.txtLocation4.Location = new System.Drawing.Point(765, 114);
             this.txtLocation4.Name = "txtLocation4";
-            this.txtLocation4.Size = new System.Drawing.Size(170, 20);
+            this.txtLocation4.Size = new System.Drawing.Size(195, 20);
             this.txtLocation4.TabIndex = 51;
             this.txtLocation4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtLocation4_KeyDown);
             this.txtLocation4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtLocation4_KeyPress);
@@ -1235,23 +1235,23 @@ namespace TALRIVEX
             this.lstcontractType5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.lstcontractType5.Location = new System.Drawing.Point(30, 142);
             this.lstcontractType5.Name = "lstcontractType5";
-            this.lstcontractType5.Size = new System.Drawing.Size(150, 21);
+            this.lstcontractType5.Size = new System.Drawing.Size(130, 21);
             this.lstcontractType5.TabIndex = 52;
             // 
             // txtcontractNo5
             // 
-            this.txtcontractNo5.Location = new System.Drawing.Point(185, 142);
+            this.txtcontractNo5.Location = new System.Drawing.Point(165, 142);
             this.txtcontractNo5.Name = "txtcontractNo5";
-            this.txtcontractNo5.Size = new System.Drawing.Size(90, 20);
+            this.txtcontractNo5.Size = new System.Drawing.Size(80, 20);
             this.txtcontractNo5.TabIndex = 53;
             this.txtcontractNo5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtcontractNo5_KeyDown);
             this.txtcontractNo5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtcontractNo5_KeyPress);
             // 
             // txtContractAuthName5
             // 
-            this.txtContractAuthName5.Location = new System.Drawing.Point(280, 142);
+            this.txtContractAuthName5.Location = new System.Drawing.Point(250, 142);
             this.txtContractAuthName5.Name = "txtContractAuthName5";
-            this.txtContractAuthName5.Size = new System.Drawing.Size(180, 20);
+            this.txtContractAuthName5.Size = new System.Drawing.Size(160, 20);
             this.txtContractAuthName5.TabIndex = 54;
             this.txtContractAuthName5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtContractAuthName5_KeyDown);
             this.txtContractAuthName5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtContractAuthName5_KeyPress);
@@ -1259,35 +1259,35 @@ namespace TALRIVEX
             // dtContractFromDate5
             // 
             this.dtContractFromDate5.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtContractFromDate5.Location = new System.Drawing.Point(465, 142);
+            this.dtContractFromDate5.Location = new System.Drawing.Point(415, 142);
             this.dtContractFromDate5.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             this.dtContractFromDate5.Name = "dtContractFromDate5";
-            this.dtContractFromDate5.Size = new System.Drawing.Size(110, 20);
+            this.dtContractFromDate5.Size = new System.Drawing.Size(105, 20);
             this.dtContractFromDate5.TabIndex = 55;
             this.dtContractFromDate5.Value = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             // 
             // dtContractToDate5
             // 
             this.dtContractToDate5.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtContractToDate5.Location = new System.Drawing.Point(580, 142);
+            this.dtContractToDate5.Location = new System.Drawing.Point(525, 142);
             this.dtContractToDate5.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             this.dtContractToDate5.Name = "dtContractToDate5";
-            this.dtContractToDate5.Size = new System.Drawing.Size(110, 20);
+            this.dtContractToDate5.Size = new System.Drawing.Size(105, 20);
             this.dtContractToDate5.TabIndex = 56;
             this.dtContractToDate5.Value = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             // 
             // txtLocationNo5
             // 
-            this.txtLocationNo5.Location = new System.Drawing.Point(695, 142);
+            this.txtLocationNo5.Location = new System.Drawing.Point(635, 142);
             this.txtLocationNo5.Name = "txtLocationNo5";
-            this.txtLocationNo5.Size = new System.Drawing.Size(90, 20);
+            this.txtLocationNo5.Size = new System.Drawing.Size(125, 20);
             this.txtLocationNo5.TabIndex = 57;
             // 
             // txtLocation5
             // 
-            this.txtLocation5.Location = new System.Drawing.Point(790, 142);
+            this.txtLocation5.Location = new System.Drawing.Point(765, 142);
             this.txtLocation5.Name = "txtLocation5";
-            this.txtLocation5.Size = new System.Drawing.Size(170, 20);
+            this.txtLocation5.Size = new System.Drawing.Size(195, 20);
             this.txtLocation5.TabIndex = 58;
             this.txtLocation5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtLocation5_KeyDown);
             this.txtLocation5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtLocation5_KeyPress);
@@ -1304,23 +1304,23 @@ namespace TALRIVEX
             this.lstcontractType6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.lstcontractType6.Location = new System.Drawing.Point(30, 170);
             this.lstcontractType6.Name = "lstcontractType6";
-            this.lstcontractType6.Size = new System.Drawing.Size(150, 21);
+            this.lstcontractType6.Size = new System.Drawing.Size(130, 21);
             this.lstcontractType6.TabIndex = 59;
             // 
             // txtcontractNo6
             // 
-            this.txtcontractNo6.Location = new System.Drawing.Point(185, 170);
+            this.txtcontractNo6.Location = new System.Drawing.Point(165, 170);
             this.txtcontractNo6.Name = "txtcontractNo6";
-            this.txtcontractNo6.Size = new System.Drawing.Size(90, 20);
+            this.txtcontractNo6.Size = new System.Drawing.Size(80, 20);
             this.txtcontractNo6.TabIndex = 60;
             this.txtcontractNo6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtcontractNo6_KeyDown);
             this.txtcontractNo6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtcontractNo6_KeyPress);
             // 
             // txtContractAuthName6
             // 
-            this.txtContractAuthName6.Location = new System.Drawing.Point(280, 170);
+            this.txtContractAuthName6.Location = new System.Drawing.Point(250, 170);
             this.txtContractAuthName6.Name = "txtContractAuthName6";
-            this.txtContractAuthName6.Size = new System.Drawing.Size(180, 20);
+            this.txtContractAuthName6.Size = new System.Drawing.Size(160, 20);
             this.txtContractAuthName6.TabIndex = 61;
             this.txtContractAuthName6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtContractAuthName6_KeyDown);
             this.txtContractAuthName6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtContractAuthName6_KeyPress);
@@ -1328,35 +1328,35 @@ namespace TALRIVEX
             // dtContractFromDate6
             // 
             this.dtContractFromDate6.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtContractFromDate6.Location = new System.Drawing.Point(465, 170);
+            this.dtContractFromDate6.Location = new System.Drawing.Point(415, 170);
             this.dtContractFromDate6.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             this.dtContractFromDate6.Name = "dtContractFromDate6";
-            this.dtContractFromDate6.Size = new System.Drawing.Size(110, 20);
+            this.dtContractFromDate6.Size = new System.Drawing.Size(105, 20);
             this.dtContractFromDate6.TabIndex = 62;
             this.dtContractFromDate6.Value = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             // 
             // dtContractToDate6
             // 
             this.dtContractToDate6.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtContractToDate6.Location = new System.Drawing.Point(580, 170);
+            this.dtContractToDate6.Location = new System.Drawing.Point(525, 170);
             this.dtContractToDate6.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             this.dtContractToDate6.Name = "dtContractToDate6";
-            this.dtContractToDate6.Size = new System.Drawing.Size(110, 20);
+            this.dtContractToDate6.Size = new System.Drawing.Size(105, 20);
             this.dtContractToDate6.TabIndex = 63;
             this.dtContractToDate6.Value = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             // 
             // txtLocationNo6
             // 
-            this.txtLocationNo6.Location = new System.Drawing.Point(695, 170);
+            this.txtLocationNo6.Location = new System.Drawing.Point(635, 170);
             this.txtLocationNo6.Name = "txtLocationNo6";
-            this.txtLocationNo6.Size = new System.Drawing.Size(90, 20);
+            this.txtLocationNo6.Size = new System.Drawing.Size(125, 20);
             this.txtLocationNo6.TabIndex = 64;
             // 
             // txtLocation6
             // 
-            this.txtLocation6.Location = new System.Drawing.Point(790, 170);
+            this.txtLocation6.Location = new System.Drawing.Point(765, 170);
             this.txtLocation6.Name = "txtLocation6";
-            this.txtLocation6.Size = new System.Drawing.Size(170, 20);
+            this.txtLocation6.Size = new System.Drawing.Size(195, 20);
             this.txtLocation6.TabIndex = 65;
             this.txtLocation6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtLocation6_KeyDown);
             this.txtLocation6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtLocation6_KeyPress);
@@ -1730,8 +1730,8 @@ namespace TALRIVEX
 
         private void dataGridNat_CellMouseDoubleClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
-            txtShipNatCode.Text = dataGridNat["code", e.RowIndex].Value.ToString();
-            txtShipNatDesc.Text = dataGridNat["country", e.RowIndex].Value.ToString() + " / " + dataGridNat["country_eng", e.RowIndex].Value.ToString();
+            txtShipNatCode.Text = dataGridNat[0, e.RowIndex].Value.ToString();
+            txtShipNatDesc.Text = dataGridNat[1, e.RowIndex].Value.ToString() + " / " + dataGridNat[2, e.RowIndex].Value.ToString();
             panelNatLov.Visible = false;
         }
 

@@ -419,7 +419,7 @@ namespace TALRIVEX
             
             // Writing MinDate through Text depends on the picker parsing the current culture's
             // date string. For the licence picker, MinDate is today's date.
-            this.txtShipLicExpDate.Text = this.txtShipLicExpDate.MinDate.ToString();
+            this.txtShipLicExpDate.Text = this.txtShipLicExpDate.MinDate.ToShortDateString();
             this.txtShipNumber.Text = "";
             this.txtShipOwner.Text = "";
             this.txtShipName.Text = "";
@@ -437,8 +437,8 @@ namespace TALRIVEX
             CNIADBOperation.setComboBoxByValue(this.lstcontractType1, "");
             this.txtcontractNo1.Text = "";
             this.txtContractAuthName1.Text = "";
-            this.dtContractFromDate1.Text =this.dtContractFromDate1.MinDate.ToString();
-            this.dtContractToDate1.Text = this.dtContractToDate1.MinDate.ToString();
+            this.dtContractFromDate1.Text =this.dtContractFromDate1.MinDate.ToShortDateString();
+            this.dtContractToDate1.Text = this.dtContractToDate1.MinDate.ToShortDateString();
 
             CNIADBOperation.setComboBoxByValue(this.lstcontractType2, "");
             this.txtcontractNo2.Text = "";
@@ -446,32 +446,32 @@ namespace TALRIVEX
             // Contracts 2, 3, 5 and 6 are reset to the MinDate of contract 1's pickers, while
             // contract 4 uses its own pickers. The result is the same only while all these pickers
             // share one MinDate.
-            this.dtContractFromDate2.Text = this.dtContractFromDate1.MinDate.ToString();
-            this.dtContractToDate2.Text = this.dtContractToDate1.MinDate.ToString();
+            this.dtContractFromDate2.Text = this.dtContractFromDate1.MinDate.ToShortDateString();
+            this.dtContractToDate2.Text = this.dtContractToDate1.MinDate.ToShortDateString();
 
             CNIADBOperation.setComboBoxByValue(this.lstcontractType3, "");
             this.txtcontractNo3.Text = "";
             this.txtContractAuthName3.Text = "";
-            this.dtContractFromDate3.Text = this.dtContractFromDate1.MinDate.ToString();
-            this.dtContractToDate3.Text = this.dtContractToDate1.MinDate.ToString();
+            this.dtContractFromDate3.Text = this.dtContractFromDate1.MinDate.ToShortDateString();
+            this.dtContractToDate3.Text = this.dtContractToDate1.MinDate.ToShortDateString();
 
             CNIADBOperation.setComboBoxByValue(this.lstcontractType4, "");
             this.txtcontractNo4.Text = "";
             this.txtContractAuthName4.Text = "";
-            this.dtContractFromDate4.Text = this.dtContractFromDate4.MinDate.ToString();
-            this.dtContractToDate4.Text = this.dtContractToDate4.MinDate.ToString();
+            this.dtContractFromDate4.Text = this.dtContractFromDate4.MinDate.ToShortDateString();
+            this.dtContractToDate4.Text = this.dtContractToDate4.MinDate.ToShortDateString();
 
             CNIADBOperation.setComboBoxByValue(this.lstcontractType5, "");
             this.txtcontractNo5.Text = "";
             this.txtContractAuthName5.Text = "";
-            this.dtContractFromDate5.Text = this.dtContractFromDate1.MinDate.ToString();
-            this.dtContractToDate5.Text = this.dtContractToDate1.MinDate.ToString();
+            this.dtContractFromDate5.Text = this.dtContractFromDate1.MinDate.ToShortDateString();
+            this.dtContractToDate5.Text = this.dtContractToDate1.MinDate.ToShortDateString();
 
             CNIADBOperation.setComboBoxByValue(this.lstcontractType6, "");
             this.txtcontractNo6.Text = "";
             this.txtContractAuthName6.Text = "";
-            this.dtContractFromDate6.Text = this.dtContractFromDate1.MinDate.ToString();
-            this.dtContractToDate6.Text = this.dtContractToDate1.MinDate.ToString();
+            this.dtContractFromDate6.Text = this.dtContractFromDate1.MinDate.ToShortDateString();
+            this.dtContractToDate6.Text = this.dtContractToDate1.MinDate.ToShortDateString();
 
 
             this.txtLocation1.Text = "";
