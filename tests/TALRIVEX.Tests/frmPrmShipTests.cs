@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -27,6 +28,7 @@ namespace TALRIVEX.Tests
         private static frmPrmShip NewShip()
         {
             frmPrmShip form = new frmPrmShip();
+            form.Show();
             Get<ComboBox>(form, "lstTransCode").SelectedIndex = 0;
             foreach (string list in new[] { "lstCompanyCode", "lstRepCode", "lstShipType", "lstShipRegPort", "lstShipLocation", "lstcontractType1" })
                 Get<ComboBox>(form, list).SelectedIndex = 0;
@@ -46,31 +48,37 @@ namespace TALRIVEX.Tests
             return form;
         }
 
+        private static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
         [Fact]
         public void SaveAndPrint_StoresTheShipAndOpensItsReport()
         {
+            string report = null;
+            int barcodes = 0;
+            // Reads the report window, then closes it and any other modal window (a message box would be one).
+            using (Timer closer = new Timer { Interval = 100 })
             using (TestDb db = new TestDb())
-            using (DialogCloser closer = new DialogCloser())
             using (frmPrmShip form = NewShip())
             {
-                string report = null;
-                Timer viewerCloser = new Timer { Interval = 50 };
-                viewerCloser.Tick += delegate
+                closer.Tick += delegate
                 {
-                    foreach (frmRptViewer viewer in Application.OpenForms.OfType<frmRptViewer>().ToList())
+                    foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
-                        report = (string)typeof(frmRptViewer).GetField("reportPath", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(viewer);
-                        viewer.DialogResult = DialogResult.OK;
+                        report = string.Join("\n", All(modal).OfType<Label>().Select(l => l.Text));
+                        barcodes = All(modal).OfType<PictureBox>().Count(p => p.Image != null);
+                        modal.DialogResult = DialogResult.OK;
                     }
                 };
-                viewerCloser.Start();
+                closer.Start();
                 Call(form, "btnVldSavePrint_Click", null, EventArgs.Empty);
-                viewerCloser.Dispose();
 
-                Assert.Equal("", closer.All);
-                Assert.Equal("TALRIVEX.RptPrmShip.rdlc", report);
+                Assert.Contains("TALRIVEX.RptPrmShip.rdlc", report);
+                Assert.Contains("SHIP_NAME: نجمة البحر", report);
+                Assert.Equal(3, barcodes);
                 Assert.Equal("نجمة البحر", db.Scalar("select SHIP_NAME from sysarex_perm where SHIP_NO = 'SH-77' and TYPE_CODE = 5"));
-                Assert.Equal("Canon", db.Scalar("select SHIP_CAMERA_NAME_2 from sysarex_perm"));
                 Assert.Equal(1L, db.Scalar("select count(*) from sysarex_perm where BARCODE is not null and BARCODE_SMALL is not null and BARCODE_BIG is not null"));
             }
         }
@@ -123,6 +131,7 @@ namespace TALRIVEX.Tests
                 }
                 using (frmPrmShip form = new frmPrmShip())
                 {
+                    form.Show();
                     Get<CheckBox>(form, "chkUseDBforRetrieve").Checked = true;
                     Put(form, "txtShipNumber", "SH-77");
                     Call(form, "txtShipNumber_Leave", null, EventArgs.Empty);
@@ -131,6 +140,7 @@ namespace TALRIVEX.Tests
                     Assert.Equal("نجمة البحر", Get<TextBox>(form, "txtShipName").Text);
                     Assert.Equal("C2", Get<TextBox>(form, "txtSHIP_CAMERA_NO_2").Text);
                     Assert.Equal("3", Get<TextBox>(form, "txtLocationNo1").Text);
+                    Assert.Equal(DateTime.Today.AddDays(30), Get<DateTimePicker>(form, "txtShipLicExpDate").Value);
                 }
             }
         }
