@@ -1730,8 +1730,8 @@ namespace TALRIVEX
 
         private void dataGridNat_CellMouseDoubleClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
-            txtShipNatCode.Text = dataGridNat[0, e.RowIndex].Value.ToString();
-            txtShipNatDesc.Text = dataGridNat[1, e.RowIndex].Value.ToString() + " / " + dataGridNat[2, e.RowIndex].Value.ToString();
+            txtShipNatCode.Text = dataGridNat["code", e.RowIndex].Value.ToString();
+            txtShipNatDesc.Text = dataGridNat["country", e.RowIndex].Value.ToString() + " / " + dataGridNat["country_eng", e.RowIndex].Value.ToString();
             panelNatLov.Visible = false;
         }
 
