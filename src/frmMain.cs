@@ -18,6 +18,7 @@ namespace TALRIVEX
 
             addScreenButton("btnCompanies", "الشركات - Companies", delegate { return new frmCompanies(); });
             addScreenButton("btnMandoob", "المناديب - Representatives", delegate { return new frmMandoob(); });
+            addScreenButton("btnPrmCar", "تصريح مركبة - Vehicle permit", delegate { return new frmPrmCar(); });
 
             this.ClientSize = new Size(300, 330);
             this.Name = "frmMain";

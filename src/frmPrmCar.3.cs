@@ -1,4 +1,3 @@
-using TALRIVEX.DBC;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 

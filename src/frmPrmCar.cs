@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using TALRIVEX.Resources;
 using System.Drawing.Printing;
 
 using TECIT.TBarCode;
