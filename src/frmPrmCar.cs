@@ -483,13 +483,13 @@ namespace TALRIVEX
             CNIADBOperation.setComboBoxByValue(lstPrsRelgCode, "");
             // Pickers cannot be blank, so "cleared" means the picker minimum. For the three
             // pickers bounded in the constructor, that minimum is the date the form was opened.
-            dtPrsBirthDate.Text = dtPrsBirthDate.MinDate.ToString();
+            dtPrsBirthDate.Value = dtPrsBirthDate.MinDate;
             txtPrsPrmNo.Text = "";
-            txtPrsPrmEndDate.Text = txtPrsPrmEndDate.MinDate.ToString();
+            txtPrsPrmEndDate.Value = txtPrsPrmEndDate.MinDate;
             txtPrsPassportNo.Text = "";
-            dtPrsPassportExpDate.Text = dtPrsPassportExpDate.MinDate.ToString();
+            dtPrsPassportExpDate.Value = dtPrsPassportExpDate.MinDate;
             txtPrsResidenceNo.Text = "";
-            dtPrsResidencyExpDate.Text = dtPrsResidencyExpDate.MinDate.ToString();
+            dtPrsResidencyExpDate.Value = dtPrsResidencyExpDate.MinDate;
             CNIADBOperation.setComboBoxByValue(lstCarPlateTypeCode, "");
             CNIADBOperation.setComboBoxByValue(lstCarPlateColorCode, "");
             txtCarNo.Text = "";
@@ -512,44 +512,44 @@ namespace TALRIVEX
             CNIADBOperation.setComboBoxByValue(lstcontractType1, "");
             
             carCorresNo.Text = "";
-            carCorresExpDate.Text = carCorresExpDate.MinDate.ToString();
+            carCorresExpDate.Value = carCorresExpDate.MinDate;
 
             txtcontractNo1.Text = "";
             txtContractAuthName1.Text = "";
-            dtContractFromDate1.Text = dtContractFromDate1.MinDate.ToString();
-            dtContractToDate1.Text = dtContractToDate1.MinDate.ToString();
+            dtContractFromDate1.Value = dtContractFromDate1.MinDate;
+            dtContractToDate1.Value = dtContractToDate1.MinDate;
 
             CNIADBOperation.setComboBoxByValue(lstcontractType2, "");
             txtcontractNo2.Text = "";
             txtContractAuthName2.Text = "";
             // Contracts 2, 3, 5 and 6 take their reset dates from contract 1's pickers, so this
             // assumes all contract pickers share the same MinDate. Contract 4 uses its own.
-            dtContractFromDate2.Text = dtContractFromDate1.MinDate.ToString();
-            dtContractToDate2.Text = dtContractToDate1.MinDate.ToString();
+            dtContractFromDate2.Value = dtContractFromDate1.MinDate;
+            dtContractToDate2.Value = dtContractToDate1.MinDate;
 
             CNIADBOperation.setComboBoxByValue(lstcontractType3, "");
             txtcontractNo3.Text = "";
             txtContractAuthName3.Text = "";
-            dtContractFromDate3.Text = dtContractFromDate1.MinDate.ToString();
-            dtContractToDate3.Text = dtContractToDate1.MinDate.ToString();
+            dtContractFromDate3.Value = dtContractFromDate1.MinDate;
+            dtContractToDate3.Value = dtContractToDate1.MinDate;
 
             CNIADBOperation.setComboBoxByValue(lstcontractType4, "");
             txtcontractNo4.Text = "";
             txtContractAuthName4.Text = "";
-            dtContractFromDate4.Text = dtContractFromDate4.MinDate.ToString();
-            dtContractToDate4.Text = dtContractToDate4.MinDate.ToString();
+            dtContractFromDate4.Value = dtContractFromDate4.MinDate;
+            dtContractToDate4.Value = dtContractToDate4.MinDate;
 
             CNIADBOperation.setComboBoxByValue(lstcontractType5, "");
             txtcontractNo5.Text = "";
             txtContractAuthName5.Text = "";
-            dtContractFromDate5.Text = dtContractFromDate1.MinDate.ToString();
-            dtContractToDate5.Text = dtContractToDate1.MinDate.ToString();
+            dtContractFromDate5.Value = dtContractFromDate1.MinDate;
+            dtContractToDate5.Value = dtContractToDate1.MinDate;
 
             CNIADBOperation.setComboBoxByValue(lstcontractType6, "");
             txtcontractNo6.Text = "";
             txtContractAuthName6.Text = "";
-            dtContractFromDate6.Text = dtContractFromDate1.MinDate.ToString();
-            dtContractToDate6.Text = dtContractToDate1.MinDate.ToString();
+            dtContractFromDate6.Value = dtContractFromDate1.MinDate;
+            dtContractToDate6.Value = dtContractToDate1.MinDate;
 
             txtLocation1.Text = "";
             txtLocation2.Text = "";
