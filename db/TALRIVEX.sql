@@ -76,17 +76,19 @@ INSERT INTO SYSAREX_MANDOOB VALUES (1,
     '3', '', '',  '4', '', '',  '5', '', '',  '6', '', '');
 
 -- Lookups.
-CREATE TABLE SYSAREX_NATS (ID INTEGER PRIMARY KEY AUTOINCREMENT, CODE INT, COUNTRY TEXT, COUNTRY_ENG TEXT, LAST_ACCESS_DATE DATETIME);
+-- The pick grids look their columns up by the lower-case names of the given SQL, and Mono's grid
+-- matches names case-sensitively: these are declared in lower case.
+CREATE TABLE SYSAREX_NATS (ID INTEGER PRIMARY KEY AUTOINCREMENT, code INT, country TEXT, country_eng TEXT, LAST_ACCESS_DATE DATETIME);
 INSERT INTO SYSAREX_NATS (CODE, COUNTRY, COUNTRY_ENG) VALUES
     (1, 'الإمارات', 'UAE'), (2, 'مصر', 'Egypt'), (3, 'الهند', 'India'),
     (4, 'باكستان', 'Pakistan'), (5, 'الفلبين', 'Philippines'), (6, 'بريطانيا', 'United Kingdom');
 
-CREATE TABLE SYSAREX_JOBS (CODE INT, DESCRIPTION TEXT, DESCRIPTION_ENG TEXT, LAST_ACCESS_DATE DATETIME);
+CREATE TABLE SYSAREX_JOBS (code INT, description TEXT, description_eng TEXT, LAST_ACCESS_DATE DATETIME);
 INSERT INTO SYSAREX_JOBS (CODE, DESCRIPTION, DESCRIPTION_ENG) VALUES
     (10, 'مهندس', 'Engineer'), (20, 'سائق', 'Driver'), (30, 'فني', 'Technician'),
     (40, 'مندوب', 'Representative'), (50, 'محاسب', 'Accountant');
 
-CREATE TABLE SYSAREX_CAR_CLASSES (CODE INT PRIMARY KEY, DESCRIPTION TEXT, DESCRIPTION_ENG TEXT);
+CREATE TABLE SYSAREX_CAR_CLASSES (code INT PRIMARY KEY, description TEXT, description_eng TEXT);
 INSERT INTO SYSAREX_CAR_CLASSES VALUES
     (1, 'صالون', 'Saloon'), (2, 'شاحنة', 'Truck'), (3, 'حافلة', 'Bus'), (4, 'دراجة نارية', 'Motorcycle');
 
