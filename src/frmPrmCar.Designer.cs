@@ -1400,7 +1400,7 @@ namespace TALRIVEX
             this.lbltxtcontractNo1A.AutoSize = true;
             this.lbltxtcontractNo1A.Location = new System.Drawing.Point(200, 15);
             this.lbltxtcontractNo1A.Name = "lbltxtcontractNo1A";
-            this.lbltxtcontractNo1A.Text = "رقم العقد / Contract No.";
+            this.lbltxtcontractNo1A.Text = "رقم العقد / Contract No";
             // 
             // lbltxtContractAuthName1A
             // 
@@ -1758,7 +1758,7 @@ namespace TALRIVEX
             this.label2.AutoSize = true;
             this.label2.Location = new System.Drawing.Point(40, 15);
             this.label2.Name = "label2";
-            this.label2.Text = "أرقام المواقع / Location Nos.";
+            this.label2.Text = "أرقام المواقع / Location Nos";
             // 
             // label3
             // 
