@@ -293,6 +293,7 @@ namespace TALRIVEX
                     // The job description is likewise recomputed from the code.
                     txtPrsJobDesc.Text = CNIADBOperation.getJobDesc(txtPrsJobCode.Text);
                     CNIADBOperation.setComboBoxByValue(lstPrsRelgCode, plyrs["PRS_RELIGION_CODE"].ToString());
+                    // Dates go to Value: Mono's picker reads Text only in its own short format.
                     dtPrsBirthDate.Value = (DateTime)plyrs["PRS_BIRTH_DATE"];
                     txtPrsPrmNo.Text = plyrs["OTHER_PRM_NO"].ToString();
                     txtPrsPrmEndDate.Value = (DateTime)plyrs["OTHER_PRM_EXP_DATE"];

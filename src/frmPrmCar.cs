@@ -483,6 +483,7 @@ namespace TALRIVEX
             CNIADBOperation.setComboBoxByValue(lstPrsRelgCode, "");
             // Pickers cannot be blank, so "cleared" means the picker minimum. For the three
             // pickers bounded in the constructor, that minimum is the date the form was opened.
+            // Set through Value: Mono's picker reads Text only in its own short format.
             dtPrsBirthDate.Value = dtPrsBirthDate.MinDate;
             txtPrsPrmNo.Text = "";
             txtPrsPrmEndDate.Value = txtPrsPrmEndDate.MinDate;
