@@ -87,7 +87,7 @@ INSERT INTO SYSAREX_JOBS (CODE, DESCRIPTION, DESCRIPTION_ENG) VALUES
     (10, 'مهندس', 'Engineer'), (20, 'سائق', 'Driver'), (30, 'فني', 'Technician'),
     (40, 'مندوب', 'Representative'), (50, 'محاسب', 'Accountant');
 
-CREATE TABLE SYSAREX_CAR_CLASSES (CODE INT PRIMARY KEY, DESCRIPTION TEXT, DESCRIPTION_ENG TEXT);
+CREATE TABLE SYSAREX_CAR_CLASSES (code INT PRIMARY KEY, description TEXT, description_eng TEXT);
 INSERT INTO SYSAREX_CAR_CLASSES VALUES
     (1, 'صالون', 'Saloon'), (2, 'شاحنة', 'Truck'), (3, 'حافلة', 'Bus'), (4, 'دراجة نارية', 'Motorcycle');
 

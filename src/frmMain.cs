@@ -19,6 +19,7 @@ namespace TALRIVEX
             addScreenButton("btnCompanies", "الشركات - Companies", delegate { return new frmCompanies(); });
             addScreenButton("btnMandoob", "المناديب - Representatives", delegate { return new frmMandoob(); });
             addScreenButton("btnPrmPerson", "تصريح أشخاص - Person permit", delegate { return new frmPrmPerson(); });
+            addScreenButton("btnPrmCar", "تصريح مركبة - Vehicle permit", delegate { return new frmPrmCar(); });
             addScreenButton("btnPrmShip", "تصريح سفينة - Ship permit", delegate { return new frmPrmShip(); });
 
             this.ClientSize = new Size(300, 330);
