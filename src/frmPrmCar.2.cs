@@ -293,16 +293,15 @@ namespace TALRIVEX
                     // The job description is likewise recomputed from the code.
                     txtPrsJobDesc.Text = CNIADBOperation.getJobDesc(txtPrsJobCode.Text);
                     CNIADBOperation.setComboBoxByValue(lstPrsRelgCode, plyrs["PRS_RELIGION_CODE"].ToString());
-                    // Dates go to Value: Mono's picker reads Text only in its own short format.
-                    dtPrsBirthDate.Value = (DateTime)plyrs["PRS_BIRTH_DATE"];
+                    dtPrsBirthDate.Text = string.Format("{0:d}", plyrs["PRS_BIRTH_DATE"]);
                     txtPrsPrmNo.Text = plyrs["OTHER_PRM_NO"].ToString();
-                    txtPrsPrmEndDate.Value = (DateTime)plyrs["OTHER_PRM_EXP_DATE"];
+                    txtPrsPrmEndDate.Text = string.Format("{0:d}", plyrs["OTHER_PRM_EXP_DATE"]);
                     txtPrsPassportNo.Text = plyrs["PRS_PASSPORT_NO"].ToString();
-                    dtPrsPassportExpDate.Value = (DateTime)plyrs["PRS_PASSPORT_END_DATE"];
+                    dtPrsPassportExpDate.Text = string.Format("{0:d}", plyrs["PRS_PASSPORT_END_DATE"]);
                     txtPrsResidenceNo.Text = plyrs["PRS_RESIDENCE_NO"].ToString();
-                    dtPrsResidencyExpDate.Value = (DateTime)plyrs["PRS_RESIDENCE_END_DATE"];
+                    dtPrsResidencyExpDate.Text = string.Format("{0:d}", plyrs["PRS_RESIDENCE_END_DATE"]);
                     carCorresNo.Text = plyrs["CAR_CORRES_NO"].ToString();
-                    carCorresExpDate.Value = (DateTime)plyrs["CAR_CORRES_EXP_DATE"];
+                    carCorresExpDate.Text = string.Format("{0:d}", plyrs["CAR_CORRES_EXP_DATE"]);
                     // All six contract and location slots are overwritten, so stored empty values
                     // clear what the user had typed.
                     txtcontractNo1.Text = plyrs["CONT_NO_1"].ToString();
@@ -329,7 +328,7 @@ namespace TALRIVEX
                 txtCarNo.Text = plyrs["CAR_NO"].ToString();
                 CNIADBOperation.setComboBoxByValue(lstCarLicCityCode, plyrs["CAR_LIC_CITY_CODE"].ToString());
                 txtCarOwnerName.Text = plyrs["CAR_OWNER_NAME"].ToString();
-                dtCarLicExpDate.Value = (DateTime)plyrs["CAR_LIC_EXP_DATE"];
+                dtCarLicExpDate.Text = string.Format("{0:d}", plyrs["CAR_LIC_EXP_DATE"]);
                 txtCarNatCode.Text = plyrs["CAR_NAT_CODE"].ToString();
                 txtCarNatCode.ToString();
                 // The vehicle nationality description is taken from the stored row, unlike the

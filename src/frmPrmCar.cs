@@ -483,14 +483,13 @@ namespace TALRIVEX
             CNIADBOperation.setComboBoxByValue(lstPrsRelgCode, "");
             // Pickers cannot be blank, so "cleared" means the picker minimum. For the three
             // pickers bounded in the constructor, that minimum is the date the form was opened.
-            // Set through Value: Mono's picker reads Text only in its own short format.
-            dtPrsBirthDate.Value = dtPrsBirthDate.MinDate;
+            dtPrsBirthDate.Text = dtPrsBirthDate.MinDate.ToShortDateString();
             txtPrsPrmNo.Text = "";
-            txtPrsPrmEndDate.Value = txtPrsPrmEndDate.MinDate;
+            txtPrsPrmEndDate.Text = txtPrsPrmEndDate.MinDate.ToShortDateString();
             txtPrsPassportNo.Text = "";
-            dtPrsPassportExpDate.Value = dtPrsPassportExpDate.MinDate;
+            dtPrsPassportExpDate.Text = dtPrsPassportExpDate.MinDate.ToShortDateString();
             txtPrsResidenceNo.Text = "";
-            dtPrsResidencyExpDate.Value = dtPrsResidencyExpDate.MinDate;
+            dtPrsResidencyExpDate.Text = dtPrsResidencyExpDate.MinDate.ToShortDateString();
             CNIADBOperation.setComboBoxByValue(lstCarPlateTypeCode, "");
             CNIADBOperation.setComboBoxByValue(lstCarPlateColorCode, "");
             txtCarNo.Text = "";
@@ -513,44 +512,44 @@ namespace TALRIVEX
             CNIADBOperation.setComboBoxByValue(lstcontractType1, "");
             
             carCorresNo.Text = "";
-            carCorresExpDate.Value = carCorresExpDate.MinDate;
+            carCorresExpDate.Text = carCorresExpDate.MinDate.ToShortDateString();
 
             txtcontractNo1.Text = "";
             txtContractAuthName1.Text = "";
-            dtContractFromDate1.Value = dtContractFromDate1.MinDate;
-            dtContractToDate1.Value = dtContractToDate1.MinDate;
+            dtContractFromDate1.Text = dtContractFromDate1.MinDate.ToShortDateString();
+            dtContractToDate1.Text = dtContractToDate1.MinDate.ToShortDateString();
 
             CNIADBOperation.setComboBoxByValue(lstcontractType2, "");
             txtcontractNo2.Text = "";
             txtContractAuthName2.Text = "";
             // Contracts 2, 3, 5 and 6 take their reset dates from contract 1's pickers, so this
             // assumes all contract pickers share the same MinDate. Contract 4 uses its own.
-            dtContractFromDate2.Value = dtContractFromDate1.MinDate;
-            dtContractToDate2.Value = dtContractToDate1.MinDate;
+            dtContractFromDate2.Text = dtContractFromDate1.MinDate.ToShortDateString();
+            dtContractToDate2.Text = dtContractToDate1.MinDate.ToShortDateString();
 
             CNIADBOperation.setComboBoxByValue(lstcontractType3, "");
             txtcontractNo3.Text = "";
             txtContractAuthName3.Text = "";
-            dtContractFromDate3.Value = dtContractFromDate1.MinDate;
-            dtContractToDate3.Value = dtContractToDate1.MinDate;
+            dtContractFromDate3.Text = dtContractFromDate1.MinDate.ToShortDateString();
+            dtContractToDate3.Text = dtContractToDate1.MinDate.ToShortDateString();
 
             CNIADBOperation.setComboBoxByValue(lstcontractType4, "");
             txtcontractNo4.Text = "";
             txtContractAuthName4.Text = "";
-            dtContractFromDate4.Value = dtContractFromDate4.MinDate;
-            dtContractToDate4.Value = dtContractToDate4.MinDate;
+            dtContractFromDate4.Text = dtContractFromDate4.MinDate.ToShortDateString();
+            dtContractToDate4.Text = dtContractToDate4.MinDate.ToShortDateString();
 
             CNIADBOperation.setComboBoxByValue(lstcontractType5, "");
             txtcontractNo5.Text = "";
             txtContractAuthName5.Text = "";
-            dtContractFromDate5.Value = dtContractFromDate1.MinDate;
-            dtContractToDate5.Value = dtContractToDate1.MinDate;
+            dtContractFromDate5.Text = dtContractFromDate1.MinDate.ToShortDateString();
+            dtContractToDate5.Text = dtContractToDate1.MinDate.ToShortDateString();
 
             CNIADBOperation.setComboBoxByValue(lstcontractType6, "");
             txtcontractNo6.Text = "";
             txtContractAuthName6.Text = "";
-            dtContractFromDate6.Value = dtContractFromDate1.MinDate;
-            dtContractToDate6.Value = dtContractToDate1.MinDate;
+            dtContractFromDate6.Text = dtContractFromDate1.MinDate.ToShortDateString();
+            dtContractToDate6.Text = dtContractToDate1.MinDate.ToShortDateString();
 
             txtLocation1.Text = "";
             txtLocation2.Text = "";

@@ -160,11 +160,11 @@ namespace TALRIVEX
             txtPrsJobCode.Text = "";
             txtPrsJobDesc.Text = "";
             CNIADBOperation.setComboBoxByValue(lstPrsRelgCode, "");
-            dtPrsBirthDate.Value = dtPrsBirthDate.MinDate;
+            dtPrsBirthDate.Text = dtPrsBirthDate.MinDate.ToShortDateString();
             txtPrsPassportNo.Text = "";
-            dtPrsPassportExpDate.Value = dtPrsPassportExpDate.MinDate;
+            dtPrsPassportExpDate.Text = dtPrsPassportExpDate.MinDate.ToShortDateString();
             txtPrsResidenceNo.Text = "";
-            dtPrsResidencyExpDate.Value = dtPrsResidencyExpDate.MinDate;
+            dtPrsResidencyExpDate.Text = dtPrsResidencyExpDate.MinDate.ToShortDateString();
             txtPrsEmiratesId.Text = "";
             txtPrsEmail.Text = "";
             txtPrsFacebook.Text = "";
@@ -172,8 +172,8 @@ namespace TALRIVEX
             txtPrsTwitter.Text = "";
             txtPrsOtherMedia.Text = "";
             chkLaborFlag.Checked = false;
-            dtLbrFromDate.Value = dtLbrFromDate.MinDate;
-            dtLbrToDate.Value = dtLbrToDate.MinDate;
+            dtLbrFromDate.Text = dtLbrFromDate.MinDate.ToShortDateString();
+            dtLbrToDate.Text = dtLbrToDate.MinDate.ToShortDateString();
             txtLabrPrmNo.Text = "";
 
             txtcontractNo1.Text = "";

@@ -339,12 +339,11 @@ namespace TALRIVEX
                 txtPrsJobCode.Text = data["PRS_JOB_CODE"].ToString();
                 txtPrsJobDesc.Text = CNIADBOperation.getJobDesc(txtPrsJobCode.Text);
                 CNIADBOperation.setComboBoxByValue(lstPrsRelgCode, data["PRS_RELIGION_CODE"].ToString());
-                // Dates go to Value: Mono's picker reads Text only in its own short format.
-                dtPrsBirthDate.Value = (DateTime)data["PRS_BIRTH_DATE"];
+                dtPrsBirthDate.Text = string.Format("{0:d}", data["PRS_BIRTH_DATE"]);
                 txtPrsPassportNo.Text = data["PRS_PASSPORT_NO"].ToString();
-                dtPrsPassportExpDate.Value = (DateTime)data["PRS_PASSPORT_END_DATE"];
+                dtPrsPassportExpDate.Text = string.Format("{0:d}", data["PRS_PASSPORT_END_DATE"]);
                 txtPrsResidenceNo.Text = data["PRS_RESIDENCE_NO"].ToString();
-                dtPrsResidencyExpDate.Value = (DateTime)data["PRS_RESIDENCE_END_DATE"];
+                dtPrsResidencyExpDate.Text = string.Format("{0:d}", data["PRS_RESIDENCE_END_DATE"]);
                 // The SHIP_CAMERA_NAME_10 column is what fills the Emirates ID field.
                 txtPrsEmiratesId.Text = data["SHIP_CAMERA_NAME_10"].ToString();
                 txtcontractNo1.Text = data["CONT_NO_1"].ToString();
@@ -370,8 +369,8 @@ namespace TALRIVEX
                 // null, clears it.
                 if (data["LBR_FLAG"].ToString() == "Y") chkLaborFlag.Checked = true;
                 else chkLaborFlag.Checked = false;
-                dtLbrFromDate.Value = (DateTime)data["LBR_FROM_DATE"];
-                dtLbrToDate.Value = (DateTime)data["LBR_TO_DATE"];
+                dtLbrFromDate.Text = string.Format("{0:d}", data["LBR_FROM_DATE"]);
+                dtLbrToDate.Text = string.Format("{0:d}", data["LBR_TO_DATE"]);
                 txtPrsEmail.Text = data["EMAIL"].ToString();
                 txtPrsInstagram.Text = data["INSTAGRAM"].ToString();
                 txtPrsTwitter.Text = data["TWITTER"].ToString();

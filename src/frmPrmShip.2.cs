@@ -479,7 +479,7 @@ namespace TALRIVEX
                 txtShipNatCode.Text = txtShipNatCode.Text;
                 txtShipNatDesc.Text = CNIADBOperation.getNatDesc(txtShipNatCode.Text);
 
-                txtShipLicExpDate.Text = ((DateTime)rsdr["SHIP_LIC_EXP_DATE"]).ToShortDateString();
+                txtShipLicExpDate.Text = string.Format("{0:d}", rsdr["SHIP_LIC_EXP_DATE"]);
                 txtShipNumber.Text = rsdr["SHIP_NO"].ToString();
                 txtShipOwner.Text = rsdr["SHIP_OWNER"].ToString();
                 txtShipName.Text = rsdr["SHIP_NAME"].ToString();
