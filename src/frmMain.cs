@@ -18,6 +18,10 @@ namespace TALRIVEX
 
             addScreenButton("btnCompanies", "الشركات - Companies", delegate { return new frmCompanies(); });
             addScreenButton("btnMandoob", "المناديب - Representatives", delegate { return new frmMandoob(); });
+            addScreenButton("btnPrmPerson", "تصريح أشخاص - Person permit", delegate { return new frmPrmPerson(); });
+            addScreenButton("btnPrmCar", "تصريح مركبة - Vehicle permit", delegate { return new frmPrmCar(); });
+            addScreenButton("btnPrmShip", "تصريح سفينة - Ship permit", delegate { return new frmPrmShip(); });
+            addScreenButton("btnPrmCamera", "تصريح تصوير - Camera permit", delegate { return new frmPrmCamera(); });
             addScreenButton("btnDevices", "تسهيل مهمة الأجهزة - Devices letter", delegate { return new frmDevices(); });
 
             this.ClientSize = new Size(300, 330);
