@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace TALRIVEX
@@ -53,15 +54,26 @@ namespace TALRIVEX
         }
 
         /// <summary>
-        /// Mono's ContainerControl.Validate does nothing. Hands the edited values to the data as
-        /// .NET's does before this form saves: the bound boxes and pickers to the letter, and the
-        /// grid's row being typed to the letter's devices.
+        /// Mono's ContainerControl.Validate does nothing. Hands the edited value to the data as
+        /// .NET's does before this form saves: the box or picker being edited to the letter, the
+        /// grid's row to the letter's devices (a new row with nothing typed in it is dropped, as
+        /// .NET's grid drops it).
         /// </summary>
         private new bool Validate()
         {
-            ValidateChildren();
+            Control active = ActiveControl;
+            while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
+                active = ((ContainerControl)active).ActiveControl;
+            if (active != null)
+                foreach (Binding binding in active.DataBindings)
+                    binding.WriteValue();
+
             dtlGridView.EndEdit();
-            letterofassistanceMSTDevicesInfoBindingSource.EndEdit();
+            DataRowView device = letterofassistanceMSTDevicesInfoBindingSource.Current as DataRowView;
+            if (device != null && device.IsNew && dtlGridView.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).All(c => device[c.DataPropertyName] is DBNull))
+                letterofassistanceMSTDevicesInfoBindingSource.CancelEdit();
+            else
+                letterofassistanceMSTDevicesInfoBindingSource.EndEdit();
             return true;
         }
     }

@@ -1,0 +1,159 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+using ZXing;
+
+namespace TALRIVEX.Tests
+{
+    public class DevicesTests
+    {
+        private const BindingFlags Inside = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        private static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, Inside).GetValue(owner);
+        }
+
+        private static void Call(frmDevices form, string name)
+        {
+            typeof(frmDevices).GetMethod(name, Inside).Invoke(form, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        private static frmDevices Opened()
+        {
+            frmDevices form = new frmDevices();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Letter L-1 (company 1001) with a Laptop and a Phone, and letter L-2.</summary>
+        private static void TwoLetters(TestDb db)
+        {
+            db.Scalar("insert into letterofassistanceMST (ID, LATTER_NO, COMPANY_ID, COMPANY_NAME, LATTER_DATE, START_DATE, END_DATE) values " +
+                "(1, 'L-1', '1001', 'Gulf', '2026-01-05', '2026-02-01', '2026-02-28'), (2, 'L-2', '1002', 'Noor', '2026-01-06', '2026-03-01', '2026-03-31')");
+            db.Scalar("insert into DevicesInfo (MstID, DeviceType, DeviceModel, DeviceCount) values (1, 'Laptop', 'X1', 1), (1, 'Phone', 'P9', 2)");
+        }
+
+        private static void SearchBook(frmDevices form, string number)
+        {
+            Get<ToolStripTextBox>(form, "tID").Text = number;
+            Call(form, "tID_Leave");
+        }
+
+        private static string Decrypt(string hex)
+        {
+            byte[] data = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
+            DESCryptoServiceProvider des = new DESCryptoServiceProvider { Key = Encoding.ASCII.GetBytes("DESKEY00"), IV = Encoding.ASCII.GetBytes("DESIV000"), Padding = PaddingMode.Zeros };
+            byte[] plain = des.CreateDecryptor().TransformFinalBlock(data, 0, data.Length);
+            return Encoding.GetEncoding(1256).GetString(plain).TrimEnd('\0');
+        }
+
+        [Fact]
+        public void NewLetterAndItsTwoDevicesSaveAndShowAgainAfterReopening()
+        {
+            using (TestDb db = new TestDb())
+            using (DialogCloser closer = new DialogCloser())
+            {
+                frmDevices form = Opened();
+                Get<TextBox>(form, "cOMPANY_IDTextBox").Text = "1001";
+                Call(form, "cOMPANY_IDTextBox_Leave");
+                Get<TextBox>(form, "lATTER_NOTextBox").Text = "L-9";
+                Get<TextBox>(form, "lOCATIONS_NOTextBox").Text = "12.34";
+                Get<TextBox>(form, "nOTESTextBox").Text = "Survey";
+                Get<TextBox>(form, "FranchiseName").Text = "North";
+                Get<TextBox>(form, "ContactName").Text = "Ali";
+                Get<DateTimePicker>(form, "eND_DATEDateTimePicker").Value = new DateTime(2026, 5, 31);
+                form.ValidateChildren(); // the user leaves each box
+                Call(form, "letterofassistanceMSTBindingNavigatorSaveItem_Click");
+                Assert.Equal("شركة الخليج للخدمات|12.34|Survey|North|Ali|2026-05-31",
+                    db.Scalar("select COMPANY_NAME || '|' || LOCATIONS_NO || '|' || NOTES || '|' || FRANCHISE_NAME || '|' || CONTACT_NAME || '|' || substr(END_DATE, 1, 10) from letterofassistanceMST where LATTER_NO = 'L-9'"));
+
+                // Two rows added to the grid's list as its new-row line adds them (the line itself is left out:
+                // under Mono it adds rows of its own).
+                Get<DataGridView>(form, "dtlGridView").AllowUserToAddRows = false;
+                BindingSource devices = Get<BindingSource>(form, "letterofassistanceMSTDevicesInfoBindingSource");
+                foreach (string type in new[] { "Laptop", "Phone" })
+                {
+                    devices.CurrencyManager.AddNew();
+                    ((DataRowView)devices.Current)["DeviceType"] = type;
+                }
+                Call(form, "letterofassistanceMSTBindingNavigatorSaveItem_Click");
+                form.Close();
+
+                form = Opened();
+                SearchBook(form, "L-9");
+                Assert.Equal(new[] { "Laptop", "Phone" },
+                    Get<BindingSource>(form, "letterofassistanceMSTDevicesInfoBindingSource").Cast<DataRowView>().Select(r => (string)r["DeviceType"]).OrderBy(t => t));
+                form.Close();
+                Assert.Empty(closer.Texts);
+            }
+        }
+
+        [Fact]
+        public void BookNumberSearchShowsThatLetter()
+        {
+            using (TestDb db = new TestDb())
+            using (new DialogCloser())
+            {
+                TwoLetters(db);
+                frmDevices form = Opened();
+                SearchBook(form, "L-1");
+                Assert.Equal("1", Get<TextBox>(form, "iDTextBox").Text);
+                Assert.Equal("1001", Get<TextBox>(form, "cOMPANY_IDTextBox").Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void PrintOpensRptDevicesWithOneEncryptedBarcodePerDevice()
+        {
+            using (TestDb db = new TestDb())
+            using (Timer closer = new Timer { Interval = 100 })
+            {
+                TwoLetters(db);
+                frmDevices form = Opened();
+                SearchBook(form, "L-1");
+                frmRptLOA report = null;
+                closer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        report = open as frmRptLOA ?? report;
+                        open.DialogResult = DialogResult.OK;
+                    }
+                };
+                closer.Start();
+                Call(form, "printToolStripButton_Click");
+                form.Close();
+
+                Assert.Equal("TALRIVEX.RptDevices.rdlc", report.ReportPath);
+                Assert.Equal("1|1001|Gulf|01-02-2026|28-02-2026", string.Join("|", report.referanceNo, report.CompanyNo, report.cCompanyName, report.entryDate, report.entryEndDate));
+                BarcodeReader reader = new BarcodeReader();
+                reader.Options.PossibleFormats = new[] { BarcodeFormat.PDF_417 };
+                string[] read = report.ReportViewerDataSet.Tables["DevicesInfo"].Rows.Cast<DataRow>()
+                    .Select(r => Decrypt(reader.Decode(new Bitmap(new MemoryStream((byte[])r["Barcode"]))).Text)).ToArray();
+                Assert.Equal(2, read.Length);
+                Assert.EndsWith(",1,1001,Laptop,X1,,1,,,", read[0]);
+                Assert.EndsWith(",1,1001,Phone,P9,,2,,,", read[1]);
+            }
+        }
+
+        [Fact]
+        public void LetterEncryptGivesHexOfTheArabicTextAndNothingForNothing()
+        {
+            Assert.Equal("", frmDevices.letterEncrypt("", true));
+            string hex = frmDevices.letterEncrypt("1,شركة الخليج,L-9", true);
+            Assert.Equal(0, hex.Length % 16);
+            Assert.Equal("1,شركة الخليج,L-9", Decrypt(hex));
+        }
+    }
+}
