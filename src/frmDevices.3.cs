@@ -21,7 +21,9 @@ namespace TALRIVEX
         /// Its BindingSource does not follow a parent BindingSource through a relation, so the
         /// devices grid is bound again over the devices (its columns stay unbound, their cells never
         /// written back, when first bound to the letters) and pointed at the current letter's
-        /// devices whenever the letter changes.
+        /// devices whenever the letter changes. Its grid adds two rows, and loses typed cells, when
+        /// the user enters its new-row line, so the grid keeps a blank device row at the end in its
+        /// place instead.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -32,6 +34,8 @@ namespace TALRIVEX
             }
             tID.TextBox.Width = 100;
             dtlGridView.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+            dtlGridView.AllowUserToAddRows = false;
+            dtlGridView.CellValueChanged += delegate { BeginInvoke(new MethodInvoker(addBlankDevice)); };
             letterofassistanceMSTDevicesInfoBindingSource.DataSource = dS.DevicesInfo;
             dtlGridView.DataSource = null;
             dtlGridView.DataSource = letterofassistanceMSTDevicesInfoBindingSource;
@@ -50,14 +54,30 @@ namespace TALRIVEX
                 dtlGridView.DataSource = null;
                 letterofassistanceMSTDevicesInfoBindingSource.DataSource = letter.CreateChildView("letterofassistanceMST_DevicesInfo");
                 dtlGridView.DataSource = letterofassistanceMSTDevicesInfoBindingSource;
+                addBlankDevice();
             }
+        }
+
+        private void addBlankDevice()
+        {
+            DataView devices = letterofassistanceMSTDevicesInfoBindingSource.List as DataView;
+            if (devices != null && devicesLetter.Row.RowState != DataRowState.Detached && !devices.Cast<DataRowView>().Any(device => isBlankDevice(device.Row)))
+            {
+                DataRow device = dS.DevicesInfo.NewRow();
+                device["MstID"] = devicesLetter["ID"];
+                dS.DevicesInfo.Rows.Add(device);
+            }
+        }
+
+        private bool isBlankDevice(DataRow device)
+        {
+            return dtlGridView.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).All(c => device[c.DataPropertyName] is DBNull);
         }
 
         /// <summary>
         /// Mono's ContainerControl.Validate does nothing. Hands the edited value to the data as
         /// .NET's does before this form saves: the box or picker being edited to the letter, the
-        /// grid's row to the letter's devices (a new row with nothing typed in it is dropped, as
-        /// .NET's grid drops it).
+        /// grid's row to the letter's devices; and drops the blank device rows kept for typing.
         /// </summary>
         private new bool Validate()
         {
@@ -69,11 +89,10 @@ namespace TALRIVEX
                     binding.WriteValue();
 
             dtlGridView.EndEdit();
-            DataRowView device = letterofassistanceMSTDevicesInfoBindingSource.Current as DataRowView;
-            if (device != null && device.IsNew && dtlGridView.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).All(c => device[c.DataPropertyName] is DBNull))
-                letterofassistanceMSTDevicesInfoBindingSource.CancelEdit();
-            else
-                letterofassistanceMSTDevicesInfoBindingSource.EndEdit();
+            letterofassistanceMSTDevicesInfoBindingSource.EndEdit();
+            foreach (DataRow device in dS.DevicesInfo.Select("", "", DataViewRowState.Added))
+                if (isBlankDevice(device))
+                    device.Delete();
             return true;
         }
     }

@@ -77,22 +77,26 @@ namespace TALRIVEX.Tests
                 Assert.Equal("شركة الخليج للخدمات|12.34|Survey|North|Ali|2026-05-31",
                     db.Scalar("select COMPANY_NAME || '|' || LOCATIONS_NO || '|' || NOTES || '|' || FRANCHISE_NAME || '|' || CONTACT_NAME || '|' || substr(END_DATE, 1, 10) from letterofassistanceMST where LATTER_NO = 'L-9'"));
 
-                // Two rows added to the grid's list as its new-row line adds them (the line itself is left out:
-                // under Mono it adds rows of its own).
-                Get<DataGridView>(form, "dtlGridView").AllowUserToAddRows = false;
-                BindingSource devices = Get<BindingSource>(form, "letterofassistanceMSTDevicesInfoBindingSource");
+                // Two devices typed on the grid's last (blank) line, as the user types them.
+                DataGridView grid = Get<DataGridView>(form, "dtlGridView");
                 foreach (string type in new[] { "Laptop", "Phone" })
                 {
-                    devices.CurrencyManager.AddNew();
-                    ((DataRowView)devices.Current)["DeviceType"] = type;
+                    grid.Focus();
+                    grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells["DeviceType"];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = type;
+                    grid.EndEdit();
+                    Application.DoEvents();
                 }
                 Call(form, "letterofassistanceMSTBindingNavigatorSaveItem_Click");
                 form.Close();
 
+                Assert.Equal("Laptop,Phone", db.Scalar("select group_concat(DeviceType) from (select DeviceType from DevicesInfo order by DeviceType)"));
+
                 form = Opened();
                 SearchBook(form, "L-9");
-                Assert.Equal(new[] { "Laptop", "Phone" },
-                    Get<BindingSource>(form, "letterofassistanceMSTDevicesInfoBindingSource").Cast<DataRowView>().Select(r => (string)r["DeviceType"]).OrderBy(t => t));
+                Assert.Equal(new[] { "Laptop", "Phone", "" },
+                    Get<DataGridView>(form, "dtlGridView").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["DeviceType"].FormattedValue.ToString()));
                 form.Close();
                 Assert.Empty(closer.Texts);
             }
