@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -21,7 +22,9 @@ namespace TALRIVEX
         /// Its BindingSource does not follow a parent BindingSource through a relation, so the
         /// devices grid is bound again over the devices (its columns stay unbound, their cells never
         /// written back, when first bound to the letters) and pointed at the current letter's
-        /// devices whenever the letter changes. Its grid adds two rows, and loses typed cells, when
+        /// devices whenever the letter changes. Its BindingSource.AddNew leaves the position where it
+        /// was, where .NET's moves to the new letter; and a bound box does not show the number the
+        /// database gives a new letter when it is saved. Its grid adds two rows, and loses typed cells, when
         /// the user enters its new-row line, so the grid keeps a blank device row at the end in its
         /// place instead.
         /// </summary>
@@ -40,6 +43,16 @@ namespace TALRIVEX
             dtlGridView.DataSource = null;
             dtlGridView.DataSource = letterofassistanceMSTDevicesInfoBindingSource;
             EventHandler letterChanged = delegate { if (IsHandleCreated) BeginInvoke(new MethodInvoker(showLetterDevices)); };
+            ltrSB.ListChanged += delegate(object sender, ListChangedEventArgs change)
+            {
+                if (change.ListChangedType == ListChangedType.ItemAdded && ((DataRowView)ltrSB[change.NewIndex]).IsNew)
+                    ltrSB.Position = change.NewIndex;
+            };
+            dS.letterofassistanceMST.ColumnChanged += delegate(object sender, DataColumnChangeEventArgs change)
+            {
+                if (change.Column.ColumnName == "ID")
+                    iDTextBox.DataBindings[0].ReadValue();
+            };
             ltrSB.PositionChanged += letterChanged;
             ltrSB.CurrentChanged += letterChanged;
             base.OnLoad(e);

@@ -63,6 +63,7 @@ namespace TALRIVEX.Tests
             using (TestDb db = new TestDb())
             using (DialogCloser closer = new DialogCloser())
             {
+                TwoLetters(db);
                 frmDevices form = Opened();
                 Get<TextBox>(form, "cOMPANY_IDTextBox").Text = "1001";
                 Call(form, "cOMPANY_IDTextBox_Leave");
@@ -76,6 +77,7 @@ namespace TALRIVEX.Tests
                 Call(form, "letterofassistanceMSTBindingNavigatorSaveItem_Click");
                 Assert.Equal("شركة الخليج للخدمات|12.34|Survey|North|Ali|2026-05-31",
                     db.Scalar("select COMPANY_NAME || '|' || LOCATIONS_NO || '|' || NOTES || '|' || FRANCHISE_NAME || '|' || CONTACT_NAME || '|' || substr(END_DATE, 1, 10) from letterofassistanceMST where LATTER_NO = 'L-9'"));
+                Assert.Equal("L-9", Get<TextBox>(form, "lATTER_NOTextBox").Text); // the saved letter stays on screen
 
                 // Two devices typed on the grid's last (blank) line, as the user types them.
                 DataGridView grid = Get<DataGridView>(form, "dtlGridView");
@@ -91,7 +93,7 @@ namespace TALRIVEX.Tests
                 Call(form, "letterofassistanceMSTBindingNavigatorSaveItem_Click");
                 form.Close();
 
-                Assert.Equal("Laptop,Phone", db.Scalar("select group_concat(DeviceType) from (select DeviceType from DevicesInfo order by DeviceType)"));
+                Assert.Equal("Laptop,Phone", db.Scalar("select group_concat(DeviceType) from (select DeviceType from DevicesInfo where MstID = (select ID from letterofassistanceMST where LATTER_NO = 'L-9') order by DeviceType)"));
 
                 form = Opened();
                 SearchBook(form, "L-9");
