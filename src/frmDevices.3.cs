@@ -24,9 +24,9 @@ namespace TALRIVEX
         /// written back, when first bound to the letters) and pointed at the current letter's
         /// devices whenever the letter changes. Its BindingSource.AddNew leaves the position where it
         /// was, where .NET's moves to the new letter; and a bound box does not show the number the
-        /// database gives a new letter when it is saved. Its grid adds two rows, and loses typed cells, when
-        /// the user enters its new-row line, so the grid keeps a blank device row at the end in its
-        /// place instead.
+        /// database gives a new letter when it is saved. Its grid adds two rows, and loses typed
+        /// cells, when the user enters its new-row line, so the grid keeps a blank device row at the
+        /// end in its place instead.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -74,7 +74,7 @@ namespace TALRIVEX
         private void addBlankDevice()
         {
             DataView devices = letterofassistanceMSTDevicesInfoBindingSource.List as DataView;
-            if (devices != null && devicesLetter.Row.RowState != DataRowState.Detached && !devices.Cast<DataRowView>().Any(device => isBlankDevice(device.Row)))
+            if (devicesLetter != null && devicesLetter.Row.RowState != DataRowState.Detached && !devices.Cast<DataRowView>().Any(device => isBlankDevice(device.Row)))
             {
                 DataRow device = dS.DevicesInfo.NewRow();
                 device["MstID"] = devicesLetter["ID"];
