@@ -93,7 +93,7 @@ namespace TALRIVEX.Tests
                 Call(form, "letterofassistanceMSTBindingNavigatorSaveItem_Click");
                 form.Close();
 
-                Assert.Equal("Laptop,Phone", db.Scalar("select group_concat(DeviceType) from (select DeviceType from DevicesInfo where MstID = (select ID from letterofassistanceMST where LATTER_NO = 'L-9') order by DeviceType)"));
+                Assert.Equal("2:Laptop,Phone", db.Scalar("select count(*) || ':' || group_concat(DeviceType) from (select DeviceType from DevicesInfo where MstID = (select ID from letterofassistanceMST where LATTER_NO = 'L-9') order by DeviceType)"));
 
                 form = Opened();
                 SearchBook(form, "L-9");
@@ -150,6 +150,25 @@ namespace TALRIVEX.Tests
                 Assert.Equal(2, read.Length);
                 Assert.EndsWith(",1,1001,Laptop,X1,,1,,,", read[0]);
                 Assert.EndsWith(",1,1001,Phone,P9,,2,,,", read[1]);
+            }
+        }
+
+        [Fact]
+        public void LocationNumberTakesDigitsAndDotsAndRefusesALetterWithItsMessage()
+        {
+            using (TestDb db = new TestDb())
+            using (DialogCloser closer = new DialogCloser())
+            {
+                frmDevices form = Opened();
+                MethodInfo keyPress = typeof(frmDevices).GetMethod("lOCATIONS_NOTextBox_KeyPress", Inside);
+                KeyPressEventArgs letter = new KeyPressEventArgs('a'), digit = new KeyPressEventArgs('5'), dot = new KeyPressEventArgs('.');
+                foreach (KeyPressEventArgs key in new[] { letter, digit, dot })
+                    keyPress.Invoke(form, new object[] { null, key });
+                string[] shown = closer.Texts.ToArray();
+                form.Close();
+
+                Assert.Equal(new[] { true, false, false }, new[] { letter.Handled, digit.Handled, dot.Handled });
+                Assert.Equal(new[] { "a", "هذا الحقل يسمح بخانات رقمية أو نقطة" }, shown);
             }
         }
 
