@@ -1,19 +1,12 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TALRIVEX.Tests.FormInside;
 
 namespace TALRIVEX.Tests
 {
     public class CompaniesAndMandoobTests
     {
-        private const BindingFlags Inside = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        private static TextBox Box(Form form, string name)
-        {
-            return (TextBox)form.GetType().GetField(name, Inside).GetValue(form);
-        }
-
         /// <summary>Clicks Save as the user does and answers the box it shows.</summary>
         private static string Save(Form form)
         {
@@ -32,15 +25,15 @@ namespace TALRIVEX.Tests
                 frmCompanies form = new frmCompanies();
                 form.Show();
                 Assert.Equal("1001|شركة الخليج للخدمات|Gulf Services Co.|5001", string.Join("|",
-                    Box(form, "txtcmpNo1").Text, Box(form, "txtcmpName1").Text, Box(form, "txtcmpNameEng1").Text, Box(form, "txtcmpFinancialNo1").Text));
-                Assert.Equal("Al Noor Contracting", Box(form, "txtcmpNameEng2").Text);
+                    Get<TextBox>(form, "txtcmpNo1").Text, Get<TextBox>(form, "txtcmpName1").Text, Get<TextBox>(form, "txtcmpNameEng1").Text, Get<TextBox>(form, "txtcmpFinancialNo1").Text));
+                Assert.Equal("Al Noor Contracting", Get<TextBox>(form, "txtcmpNameEng2").Text);
 
-                Box(form, "txtcmpNo3").Text = "1003";
-                Box(form, "txtcmpNameEng3").Text = "Test Co";
+                Get<TextBox>(form, "txtcmpNo3").Text = "1003";
+                Get<TextBox>(form, "txtcmpNameEng3").Text = "Test Co";
                 Assert.StartsWith("Succesfully Updated", Save(form));
 
                 Assert.Equal("1001|Gulf Services Co.|1003|Test Co", db.Scalar("select comp_no_1 || '|' || comp_name_e_1 || '|' || comp_no_3 || '|' || comp_name_e_3 from sysarex_companies"));
-                Assert.Equal("Test Co", Box(new frmCompanies(), "txtcmpNameEng3").Text);
+                Assert.Equal("Test Co", Get<TextBox>(new frmCompanies(), "txtcmpNameEng3").Text);
             }
         }
 
@@ -51,13 +44,13 @@ namespace TALRIVEX.Tests
             {
                 frmMandoob form = new frmMandoob();
                 form.Show();
-                Assert.Equal("Mohammed Ali", Box(form, "txtRepNameEng2").Text);
+                Assert.Equal("Mohammed Ali", Get<TextBox>(form, "txtRepNameEng2").Text);
 
-                Box(form, "txtRepNameEng3").Text = "Omar Nasser";
+                Get<TextBox>(form, "txtRepNameEng3").Text = "Omar Nasser";
                 Assert.StartsWith("Succesfully Updated", Save(form));
 
                 Assert.Equal("Ahmed Salem|3|Omar Nasser", db.Scalar("select name_e_1 || '|' || perm_no_3 || '|' || name_e_3 from sysarex_mandoob"));
-                Assert.Equal("Omar Nasser", Box(new frmMandoob(), "txtRepNameEng3").Text);
+                Assert.Equal("Omar Nasser", Get<TextBox>(new frmMandoob(), "txtRepNameEng3").Text);
             }
         }
 

@@ -8,19 +8,13 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
+using static TALRIVEX.Tests.FormInside;
 using ZXing;
 
 namespace TALRIVEX.Tests
 {
     public class DevicesTests
     {
-        private const BindingFlags Inside = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        private static T Get<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Inside).GetValue(owner);
-        }
-
         private static void Call(frmDevices form, string name)
         {
             typeof(frmDevices).GetMethod(name, Inside).Invoke(form, new object[] { null, EventArgs.Empty });

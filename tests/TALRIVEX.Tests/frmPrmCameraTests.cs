@@ -3,18 +3,12 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TALRIVEX.Tests.FormInside;
 
 namespace TALRIVEX.Tests
 {
     public class frmPrmCameraTests
     {
-        private const BindingFlags Inside = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        private static T Get<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Inside).GetValue(owner);
-        }
-
         private static object Call(frmPrmCamera form, string name)
         {
             MethodInfo method = typeof(frmPrmCamera).GetMethod(name, Inside);

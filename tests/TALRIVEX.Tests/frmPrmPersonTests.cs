@@ -1,25 +1,13 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TALRIVEX.Tests.FormInside;
 
 namespace TALRIVEX.Tests
 {
     public class frmPrmPersonTests
     {
-        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        private static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, Private).GetValue(form);
-        }
-
-        private static object Call(Form form, string method, params object[] args)
-        {
-            return form.GetType().GetMethod(method, Private).Invoke(form, args);
-        }
-
         private static void Pick(Form form, string list, string value)
         {
             CNIADBOperation.setComboBoxByValue(Get<ComboBox>(form, list), value);

@@ -1,24 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TALRIVEX.Tests.FormInside;
 
 namespace TALRIVEX.Tests
 {
     public class frmPrmShipTests
     {
-        private static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static object Call(Form form, string method, params object[] args)
-        {
-            return form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-        }
-
         private static void Put(Form form, string name, string text)
         {
             Get<TextBox>(form, name).Text = text;
