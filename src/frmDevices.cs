@@ -567,7 +567,7 @@ namespace TALRIVEX
             {
                 if (!dtlGridView.Rows[rowIndex].IsNewRow)
                 {
-                    dtlGridView.Rows.RemoveAt(rowIndex);
+                    letterofassistanceMSTDevicesInfoBindingSource.RemoveAt(rowIndex);
 
 
                     this.Validate();
@@ -587,8 +587,6 @@ namespace TALRIVEX
         {
             DataRow newmstRow = dS.letterofassistanceMST.NewRow();
             DataRow newPrsnRow = dS.personalInfo.NewRow();
-
-            newmstRow["ID"] = 1;
 
             dS.letterofassistanceMST.Rows.Add(newmstRow);
 

@@ -148,6 +148,45 @@ namespace TALRIVEX.Tests
         }
 
         [Fact]
+        public void RightClickDeleteRemovesThatDeviceFromTheDatabase()
+        {
+            using (TestDb db = new TestDb())
+            using (DialogCloser closer = new DialogCloser())
+            {
+                TwoLetters(db);
+                frmDevices form = Opened();
+                SearchBook(form, "L-1");
+                DataGridView grid = Get<DataGridView>(form, "dtlGridView");
+                FormInside.Call(form, "gCARBOOK_CellMouseUp", grid, new DataGridViewCellMouseEventArgs(0, 0, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0)));
+                Get<ContextMenuStrip>(form, "menuStrip").Close();
+                Call(form, "Delete_Click");
+                Assert.Empty(closer.Texts);
+                form.Close();
+
+                Assert.Equal("Phone", db.Scalar("select group_concat(DeviceType) from DevicesInfo where MstID = 1"));
+            }
+        }
+
+        [Fact]
+        public void RightClickAddSavesANewLetterBesideLetterOneUnderTheDatabasesNumber()
+        {
+            using (TestDb db = new TestDb())
+            using (DialogCloser closer = new DialogCloser())
+            {
+                TwoLetters(db);
+                frmDevices form = Opened();
+                SearchBook(form, "L-1");
+                Call(form, "Add_Click");
+                Assert.Empty(closer.Texts);
+                form.Close();
+
+                // The new letter under the number the database gave it; the blank letter the form
+                // keeps for typing (fillAdptors' AddNew) is saved with it, as on every save.
+                Assert.Equal("1:L-1 2:L-2 3:- 4:-", db.Scalar("select group_concat(ID || ':' || ifnull(LATTER_NO, '-'), ' ') from letterofassistanceMST"));
+            }
+        }
+
+        [Fact]
         public void LocationNumberTakesDigitsAndDotsAndRefusesALetterWithItsMessage()
         {
             using (TestDb db = new TestDb())
