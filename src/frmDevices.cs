@@ -567,6 +567,9 @@ namespace TALRIVEX
             {
                 if (!dtlGridView.Rows[rowIndex].IsNewRow)
                 {
+                    // Mono's grid begins an edit on the right-clicked current cell; ended after the
+                    // row is gone, its text would go to the next device.
+                    dtlGridView.CancelEdit();
                     letterofassistanceMSTDevicesInfoBindingSource.RemoveAt(rowIndex);
 
 

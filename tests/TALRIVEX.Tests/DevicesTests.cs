@@ -157,7 +157,10 @@ namespace TALRIVEX.Tests
                 frmDevices form = Opened();
                 SearchBook(form, "L-1");
                 DataGridView grid = Get<DataGridView>(form, "dtlGridView");
-                FormInside.Call(form, "gCARBOOK_CellMouseUp", grid, new DataGridViewCellMouseEventArgs(0, 0, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0)));
+                Rectangle laptop = grid.GetCellDisplayRectangle(grid.Columns["DeviceType"].Index, 0, false);
+                MouseEventArgs right = new MouseEventArgs(MouseButtons.Right, 1, laptop.X + 5, laptop.Y + 5, 0);
+                FormInside.Call(grid, "OnMouseDown", right);
+                FormInside.Call(grid, "OnMouseUp", right);
                 Get<ContextMenuStrip>(form, "menuStrip").Close();
                 Call(form, "Delete_Click");
                 Assert.Empty(closer.Texts);
