@@ -1772,7 +1772,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
           String shortDateString = origDate.ToShortDateString();
 
-          return "CDate(#" + shortDateString + ")#)";
+          return "CDate(#" + shortDateString + "#)";
       }
 
       public static DateTime to_date(string dateAsString)

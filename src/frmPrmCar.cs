@@ -495,8 +495,9 @@ namespace TALRIVEX
             txtCarNo.Text = "";
             CNIADBOperation.setComboBoxByValue(lstCarLicCityCode, "");
             txtCarOwnerName.Text = "";
-            // Unlike the other pickers, this one is given an empty string instead of its MinDate.
-            dtCarLicExpDate.Text = "";
+            // Unlike the other pickers, this one is set to today (what an empty Text gives under .NET)
+            // instead of its MinDate.
+            dtCarLicExpDate.Text = DateTime.Today.ToShortDateString();
             txtCarNatCode.Text = "";
             txtCarNatDesc.Text = "";
             txtCarClassCode.Text = "";

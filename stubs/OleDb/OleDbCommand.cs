@@ -1,8 +1,9 @@
 // Stands for System.Data.OleDb (Jet/Access) over SQLite: the command. It turns the Jet SQL the
-// program runs into SQLite: positional parameters, & joining text, and SELECT INTO from another
-// Access file.
+// program runs into SQLite: positional parameters, & joining text, #date# literals, MEMO columns
+// and SELECT INTO from another Access file.
 using System.Collections.Generic;
 using System.Data.Common;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -16,6 +17,12 @@ namespace System.Data.OleDb
         private static readonly Regex SelectIntoFromFile = new Regex(
             @"^\s*select\s+\*\s+into\s+\[(?<table>[^\]]+)\]\s+from\s+\[MS Access;DATABASE=(?<file>[^;\]]+)[^\]]*\]\.\[\k<table>\]\s*$",
             RegexOptions.IgnoreCase);
+
+        // #03/05/2024#, or CDate(#03/05/2024#): Jet's date literal, month first.
+        private static readonly Regex DateLiteral = new Regex(@"\G(?:CDate\(\s*#(?<date>[^#]+)#\s*\)|#(?<date>[^#]+)#)", RegexOptions.IgnoreCase);
+
+        // alter table [T] add column [C] MEMO: Jet's MEMO is text, where SQLite takes an unknown type as numeric.
+        private static readonly Regex MemoColumn = new Regex(@"^(\s*alter\s+table\s+\[[^\]]+\]\s+(?:add|alter)\s+column\s+\[[^\]]+\]\s+)MEMO\b", RegexOptions.IgnoreCase);
 
         private readonly OleDbParameterCollection parameters = new OleDbParameterCollection();
 
@@ -84,7 +91,8 @@ namespace System.Data.OleDb
         /// <summary>
         /// The SQLite form of this command. Outside quotes and [names], each ? takes the next
         /// parameter, each distinct @NAME takes the next one at its first use and the same one
-        /// again after (Jet's rule), and & joining text becomes ||.
+        /// again after (Jet's rule), & joining text becomes ||, a #date# literal becomes the text a
+        /// date parameter stores, and a MEMO column a TEXT one.
         /// </summary>
         private SqliteCommand ToSqlite()
         {
@@ -93,11 +101,18 @@ namespace System.Data.OleDb
             SqliteCommand command = Connection.Inner.CreateCommand();
             var named = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             var sql = new StringBuilder();
-            string text = CommandText;
+            string text = MemoColumn.Replace(CommandText, "${1}TEXT");
+            Match date;
             for (int i = 0; i < text.Length; i++)
             {
                 char c = text[i];
-                if (c == '\'' || c == '"' || c == '[')
+                if ((date = DateLiteral.Match(text, i)).Success)
+                {
+                    DateTime value = DateTime.Parse(date.Groups["date"].Value, CultureInfo.InvariantCulture);
+                    sql.Append(value.ToString("\\'yyyy-MM-dd HH:mm:ss\\'", CultureInfo.InvariantCulture));
+                    i += date.Length - 1;
+                }
+                else if (c == '\'' || c == '"' || c == '[')
                 {
                     int end = text.IndexOf(c == '[' ? ']' : c, i + 1);
                     if (end < 0) end = text.Length - 1;

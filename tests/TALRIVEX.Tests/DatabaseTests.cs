@@ -82,6 +82,25 @@ namespace TALRIVEX.Tests
         }
 
         [Fact]
+        public void PreparedDateUpdatesAColumnThatReadsBackAsThatDate()
+        {
+            using (TestDb db = new TestDb())
+            using (new DialogCloser())
+            {
+                db.Scalar("insert into SYSAREX_PERM (APP_ID, TYPE_CODE, EST_CODE) values ('A', 1, 1001)");
+
+                Assert.Equal("", CNIADBOperation.runUpdate("update SYSAREX_PERM set CREATION_DATE = " + CNIADBOperation.prepareDateForInsert("05/03/2024") + " where APP_ID = 'A'"));
+
+                Form form = new Form();
+                DataGridView grid = new DataGridView();
+                form.Controls.AddRange(new Control[] { grid, new Panel() });
+                CNIADBOperation.adjustSearchGrid(grid, new Panel(), "1001", "", "", "", "", "", "", "", "");
+                Assert.Equal(new DateTime(2024, 3, 5), ((DataView)grid.DataSource)[0]["creation_date"]);
+                Assert.Equal("2024-03-05 00:00:00", db.Scalar("select CREATION_DATE || '' from SYSAREX_PERM"));
+            }
+        }
+
+        [Fact]
         public void ExportFileTakesLinesAndIsCleared()
         {
             using (new TestDb())
@@ -109,6 +128,8 @@ namespace TALRIVEX.Tests
 
                 Assert.Equal(1L, db.Scalar("select count(*) from pragma_table_info('SYSAREX_PERM') where name = 'TWITTER'"));
                 Assert.Equal("A", db.Scalar("select APP_ID from SYSAREX_PERM"));
+                Assert.Equal("", CNIADBOperation.runUpdate("update SYSAREX_PERM set TWITTER = '0501112222'"));
+                Assert.Equal("0501112222", CNIADBOperation.getSelectResult("select TWITTER from SYSAREX_PERM"));
                 Assert.Empty(closer.Texts);
             }
         }
