@@ -46,7 +46,8 @@ namespace TALRIVEX
 	         connection.ConnectionString =  getDBConnectSting();	
 
 	         connection.Open();
-		  
+		     try
+		     {
 		     OleDbCommand excmd = new OleDbCommand();	
 		     excmd.Connection = connection;
 		     excmd.CommandText = selectStatement;
@@ -59,8 +60,11 @@ namespace TALRIVEX
 		          selectResult = Exlogreader[0].ToString();
 		     }
 			 
-		     
+		     }
+		     finally
+		     {
 	    	 connection.Close();
+		     }
 		    return selectResult;
 	  }
 
@@ -244,7 +248,7 @@ select 6           , comp_no_6 as company_no , comp_name_a_6 as company_name fro
           natView.Sort = @"last_access_date desc";
           // Arabic name and code are concatenated, so one search text matches either of them. The
           // English name is matched separately.
-          natView.RowFilter = @" ( country + code ) LIKE '%" + searchTextItem.Text + "%'  or   country_eng  LIKE '%" + searchTextItem.Text + "%' ";
+          natView.RowFilter = @" ( country + code ) LIKE '%" + searchTextItem.Text.Replace("'", "''") + "%'  or   country_eng  LIKE '%" + searchTextItem.Text.Replace("'", "''") + "%' ";
 
 	      dataGridNat.Columns[0].HeaderText = "الرمز";
 	      dataGridNat.Columns[1].HeaderText = "الجنسية";
@@ -293,7 +297,7 @@ select 6           , comp_no_6 as company_no , comp_name_a_6 as company_name fro
           dataGridJob.DataSource = jobView;
 
           jobView.Sort = @"last_access_date desc";
-          jobView.RowFilter = "( description + code ) LIKE '%" + searchTextItem.Text + "%'  or   description_eng    LIKE '%" + searchTextItem.Text + "%' ";
+          jobView.RowFilter = "( description + code ) LIKE '%" + searchTextItem.Text.Replace("'", "''") + "%'  or   description_eng    LIKE '%" + searchTextItem.Text.Replace("'", "''") + "%' ";
 
           dataGridJob.Columns[0].HeaderText = "الرمز";
           dataGridJob.Columns[1].HeaderText = "المهنة";
@@ -336,7 +340,7 @@ select 6           , comp_no_6 as company_no , comp_name_a_6 as company_name fro
           dataGridCat.DataSource = catView;
 
           catView.Sort = @"code";
-          catView.RowFilter = "( description + code ) LIKE '%" + searchTextItem.Text + "%'  or   description_eng    LIKE '%" + searchTextItem.Text + "%' ";
+          catView.RowFilter = "( description + code ) LIKE '%" + searchTextItem.Text.Replace("'", "''") + "%'  or   description_eng    LIKE '%" + searchTextItem.Text.Replace("'", "''") + "%' ";
 
           dataGridCat.Columns[0].HeaderText = "الرمز";
           dataGridCat.Columns[1].HeaderText = "الصنف";
@@ -437,13 +441,11 @@ select 6           , comp_no_6 as company_no , comp_name_a_6 as company_name fro
 
 	     string permDir = PermFileName.Replace("\\ELTARIA.TXT","");
 	   
+	     try
+	     {     		 
 	     if (!System.IO.Directory.Exists(permDir)) {		 		 
             System.IO.Directory.CreateDirectory(permDir);
 	     }
-		 
-		 
-	     try
-	     {     		 
 		    if(!System.IO.File.Exists(PermFileName))
 		    {
 		      permStreamWriter = File.CreateText(PermFileName);
@@ -682,6 +684,8 @@ select 6           , comp_no_6 as company_no , comp_name_a_6 as company_name fro
 
     // The code must be numeric because it is bound as NUMBER. When parsing fails, setCommandParam
     // only shows a message.
+    try
+    {
     CNIADBOperation.setCommandParam(excmd, "@PRS_COMP_CODE", "NUMBER", companyCode, true, "الشركة", "Company");          
 			 
 	      OleDbDataReader Exlogreader = null;				 
@@ -691,7 +695,11 @@ select 6           , comp_no_6 as company_no , comp_name_a_6 as company_name fro
 		      companyName = Exlogreader["COMPANY_NAME"].ToString();
 	      }
 		 
+	      }
+	      finally
+	      {
 	      connection.Close();
+	      }
 
           if (companyName == "")
               MessageBox.Show("Invalid Company Code, Fill Missing data   رمز الشركة غير صحيح, يرجى تعبئة البيانات ");
@@ -733,6 +741,8 @@ select 6           , comp_no_6 as company_no , COMP_FIN_NO_6 as company_fin_no f
  order by 1 
  ";
 
+          try
+          {
           CNIADBOperation.setCommandParam(excmd, "@PRS_COMP_CODE", "NUMBER", companyCode, true, "الشركة", "Company");         
 			 
 	      OleDbDataReader Exlogreader = null;				 
@@ -742,7 +752,11 @@ select 6           , comp_no_6 as company_no , COMP_FIN_NO_6 as company_fin_no f
 		      companyFinNo = Exlogreader["COMPANY_FIN_NO"].ToString();
 	      }
 		 
+	      }
+	      finally
+	      {
 	      connection.Close();
+	      }
 
 	      return companyFinNo;
 	  }
@@ -2430,6 +2444,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
               // The error is reported to the user and then rethrown, so callers still see the
               // failure.
               MessageBox.Show(" SYSAREX DB Access Error :: Error Updating DB , Missing Permission  Please ensure that you have write permission on ELTARIA access Db File , in most cases it is located in C:\\Program Files\\ELTARIA\\ELTARIA TASREEH\\  You can contact your system admin for help ");
+              connection.Close();
               throw err;
           }
           connection.Close();

@@ -16,7 +16,8 @@ namespace TALRIVEX
         /// Compacts the database, then reports whether the stored schema version is "6.9". Only the
         /// first row is read. An empty AccessDBVersion table falls through to return true. An
         /// OleDbException, for example a missing table, returns false. Compaction errors are
-        /// handled inside CompactDatabaseTasreeh and do not affect the result.
+        /// handled inside CompactDatabaseTasreeh and do not affect the result, but a compaction
+        /// engine that cannot be created (no JRO, as under Mono) throws to the caller.
         /// </summary>
         public bool _chkAccessDbVersion()
         {
@@ -91,9 +92,10 @@ namespace TALRIVEX
         /// <summary>
         /// Maps a .NET column type from the template schema to an Access DDL type. A string of size
         /// 50 gives "text(50)", while size 300 exceeds the 255 limit and gives "MEMO". The size is
-        /// used only for strings. Unlisted types fall back to TEXT.
+        /// used only for strings, the precision and scale only for decimals. Unlisted types fall
+        /// back to TEXT.
         /// </summary>
-        public string getDatatypeAsAccess(Type _dataTypex, int _ColumnSizex)
+        public string getDatatypeAsAccess(Type _dataTypex, int _ColumnSizex, object _NumericPrecisionx, object _NumericScalex)
         {
             string _ColumnSizexMaster="";
             if (_ColumnSizex > 255)
@@ -118,7 +120,7 @@ namespace TALRIVEX
                     _dataTypexMaster = "DateTime";
                     break;
                 case "System.Decimal":
-                    _dataTypexMaster = "Decimal";
+                    _dataTypexMaster = "Decimal(" + _NumericPrecisionx + "," + _NumericScalex + ")";
                     break;
                 case "System.Double":
                     _dataTypexMaster = "Double";
@@ -131,6 +133,12 @@ namespace TALRIVEX
                     break;
                 case "System.Int16":
                     _dataTypexMaster = "Integer";
+                    break;
+                case "System.Byte":
+                    _dataTypexMaster = "Byte";
+                    break;
+                case "System.Guid":
+                    _dataTypexMaster = "GUID";
                     break;
                 default:
                     _dataTypexMaster = "TEXT";
@@ -286,7 +294,7 @@ namespace TALRIVEX
         /// the second code, the whole table is replaced from the template. Any other OleDbException
         /// is dropped.
         /// </summary>
-        public void AlterTableWithNewColumn(string _TableName, string _ColumnName, Type _DataType, int _ColumnSize)
+        public void AlterTableWithNewColumn(string _TableName, string _ColumnName, Type _DataType, int _ColumnSize, object _NumericPrecision, object _NumericScale)
         {
             try
             {
@@ -297,7 +305,7 @@ namespace TALRIVEX
                             OleDbCommand myCommand = new OleDbCommand();
                             myCommand.Connection = MyConnection;
                             MyConnection.Open();
-                            myCommand.CommandText = "alter table [" + _TableName + "] add column [" + _ColumnName + "] "+getDatatypeAsAccess(_DataType,_ColumnSize);
+                            myCommand.CommandText = "alter table [" + _TableName + "] add column [" + _ColumnName + "] "+getDatatypeAsAccess(_DataType,_ColumnSize,_NumericPrecision,_NumericScale);
                             myCommand.ExecuteNonQuery();
                             MyConnection.Close();
                         }
@@ -314,7 +322,7 @@ namespace TALRIVEX
                                     OleDbCommand myCommand = new OleDbCommand();
                                     myCommand.Connection = MyConnection;
                                     MyConnection.Open();
-                                    myCommand.CommandText = "alter table [" + _TableName + "] alter column [" + _ColumnName + "] "+getDatatypeAsAccess(_DataType,_ColumnSize);
+                                    myCommand.CommandText = "alter table [" + _TableName + "] alter column [" + _ColumnName + "] "+getDatatypeAsAccess(_DataType,_ColumnSize,_NumericPrecision,_NumericScale);
                                     myCommand.ExecuteNonQuery();
                                     MyConnection.Close();
                                 }
@@ -362,8 +370,9 @@ namespace TALRIVEX
                         foreach (DataRow _row in schemaTable.Rows)
                         {
                             // ColumnSize comes from the template's reader schema, and for string
-                            // columns it decides between text(n) and MEMO.
-                            AlterTableWithNewColumn(tName, _row.Field<string>("ColumnName"), _row.Field<Type>("DataType"), _row.Field<int>("ColumnSize"));
+                            // columns it decides between text(n) and MEMO. NumericPrecision and
+                            // NumericScale keep a decimal column's digits.
+                            AlterTableWithNewColumn(tName, _row.Field<string>("ColumnName"), _row.Field<Type>("DataType"), _row.Field<int>("ColumnSize"), _row["NumericPrecision"], _row["NumericScale"]);
                         }
                     }
                     catch (Exception error){

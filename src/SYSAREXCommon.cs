@@ -12,13 +12,14 @@ namespace TALRIVEX
         /// <summary>
         /// Sets the TextBox Tag to "NUMBER" or "NOT_NUMBER" for KeyPressValidateLastCharType to
         /// read. KeyDown fires before KeyPress, so both handlers must be attached to the same
-        /// TextBox. Codes 48-57 are the top-row digits and 96-105 are the numpad digits. The
-        /// editing, navigation and modifier keys, plus V and C, also count as "NUMBER".
+        /// TextBox. Codes 48-57 are the top-row digits (without Shift) and 96-105 are the numpad
+        /// digits. The editing, navigation and modifier keys, plus Ctrl+V and Ctrl+C, also count
+        /// as "NUMBER".
         /// </summary>
         public static void KeyDownSetLastCharType(object sender, KeyEventArgs e)
         {
             if (
-              ((((int)e.KeyCode)) < 48 || (((int)e.KeyCode)) > 57)
+              ((((int)e.KeyCode)) < 48 || (((int)e.KeyCode)) > 57 || e.Shift)
                & ((((int)e.KeyCode)) < 96 || (((int)e.KeyCode)) > 105)
                & (!e.KeyCode.Equals(Keys.Back)
                & !e.KeyCode.Equals(Keys.Delete)
@@ -33,8 +34,8 @@ namespace TALRIVEX
                & !e.KeyCode.Equals(Keys.ControlKey)
                & !e.KeyCode.Equals(Keys.Shift)
                & !e.KeyCode.Equals(Keys.ShiftKey)
-               & !e.KeyCode.Equals(Keys.V)
-               & !e.KeyCode.Equals(Keys.C)))
+               & !(e.Control && e.KeyCode.Equals(Keys.V))
+               & !(e.Control && e.KeyCode.Equals(Keys.C))))
             {
                 ((TextBox)sender).Tag = "NOT_NUMBER";
             }
@@ -57,7 +58,7 @@ namespace TALRIVEX
                 e.Handled = true;
             }
             else if (!(e.KeyChar == ((char)Keys.Back)
-              || e.KeyChar == ((char)Keys.Delete) || e.KeyChar == ((char)Keys.Enter)
+              || e.KeyChar == '\u007f' || e.KeyChar == ((char)Keys.Enter)
               || e.KeyChar == '\'' || e.KeyChar == '%' || e.KeyChar == '#' || e.KeyChar == '$'))
             {
                 if (dataType == "NUMBER")
@@ -99,7 +100,7 @@ namespace TALRIVEX
             if (dataType == "")
                 return;
             // Exempt keys return at once, so they are never length-limited.
-            if (e.KeyChar == ((char)Keys.Back) || e.KeyChar == ((char)Keys.Delete)
+            if (e.KeyChar == ((char)Keys.Back) || e.KeyChar == '\u007f'
               || e.KeyChar == ((char)Keys.Enter) || e.KeyChar == '\'' || e.KeyChar == '%' || e.KeyChar == '#' || e.KeyChar == '$')
             {
                 e.Handled = false;
@@ -130,7 +131,7 @@ namespace TALRIVEX
         {
             if (dataType == "")
                 return;
-            if (e.KeyChar == ((char)Keys.Back) || e.KeyChar == ((char)Keys.Delete)
+            if (e.KeyChar == ((char)Keys.Back) || e.KeyChar == '\u007f'
               || e.KeyChar == ((char)Keys.Enter) || e.KeyChar == '\'' || e.KeyChar == '%' || e.KeyChar == '#' || e.KeyChar == '$')
             {
                 e.Handled = false;
@@ -263,11 +264,12 @@ namespace TALRIVEX
                 // Set the barcode size
                 pBarcode.BoundingRectangle = new Rectangle(0, 0, barcodeWidth, barcodeHeight);
                 // Generate bitmap and save it into the stream
-                pBarcode.DrawBitmap(barcodeWidth, barcodeHeight).Save(memoryStream, ImageFormat.Bmp);
+                using (Bitmap bitmap = pBarcode.DrawBitmap(barcodeWidth, barcodeHeight))
+                    bitmap.Save(memoryStream, ImageFormat.Bmp);
                 // Rewind the stream
                 memoryStream.Seek(0, SeekOrigin.Begin);
-                // Get the buffer from memoryStream
-                byte[] imageData = memoryStream.GetBuffer();
+                // Get the image bytes from memoryStream
+                byte[] imageData = memoryStream.ToArray();
                 memoryStream.Dispose();
                 return imageData;
             }
@@ -282,9 +284,8 @@ namespace TALRIVEX
 
         /// <summary>
         /// Sets Tag to "ARABIC" or "NON_ARABIC" for KeyPressValidateArabicLANG. (char)e.KeyCode
-        /// gives a character below 256. Of the mapped characters, only the space can match, so in
-        /// practice Arabic letters reach the "ARABIC" branch only through the numpad digits and the
-        /// listed control keys.
+        /// gives a character below 256. Of the mapped characters, only the space can match, so
+        /// Arabic letters are let through by KeyPressValidateArabicLANG on their KeyChar.
         /// </summary>
         public static void KeyDownSetLastCharLANG(object sender, KeyEventArgs e)
         {
@@ -317,8 +318,8 @@ namespace TALRIVEX
         public static void KeyPressValidateArabicLANG(object sender, KeyPressEventArgs e)
         {
             // Tag must already hold the value set by KeyDownSetLastCharLANG on the preceding
-            // KeyDown.
-            if (((TextBox)sender).Tag.ToString() == "ARABIC")
+            // KeyDown. An Arabic letter is known only by the typed character itself.
+            if (((TextBox)sender).Tag.ToString() == "ARABIC" || isAcceptedArabicChar(e.KeyChar.ToString(), false))
             {
                 e.Handled = false;
             }
@@ -542,7 +543,7 @@ namespace TALRIVEX
             }
             if (showMessage && (retValue == false))
             {
-                MessageBox.Show("Only Standard Arabic Letters are allowed in this field / هذا الحقل يسمح فقط بالأحرف العربية العادية");
+                MessageBox.Show("Arabic Letters are not allowed in this field / هذا الحقل لا يسمح بالأحرف العربية");
             }
             return retValue;
         }
@@ -562,11 +563,12 @@ namespace TALRIVEX
             // Set the barcode size
             barcodeItem.Barcode.BoundingRectangle = new Rectangle(0, 0, barcodeWidth, barcodeHeight);
             // Generate bitmap and save it into the stream
-            barcodeItem.Barcode.DrawBitmap(barcodeWidth, barcodeHeight).Save(memoryStream, ImageFormat.Bmp);
+            using (Bitmap bitmap = barcodeItem.Barcode.DrawBitmap(barcodeWidth, barcodeHeight))
+                bitmap.Save(memoryStream, ImageFormat.Bmp);
             // Rewind the stream
             memoryStream.Seek(0, SeekOrigin.Begin);
-            // Get the buffer from memoryStream
-            byte[] imageData = memoryStream.GetBuffer();
+            // Get the image bytes from memoryStream
+            byte[] imageData = memoryStream.ToArray();
             memoryStream.Dispose();
             return imageData;
         }

@@ -44,7 +44,7 @@ namespace TALRIVEX
         {
             Encoding dstEncoding = Encoding.GetEncoding("windows-1256");
             byte[] bytes = Encoding.Convert(Encoding.Default, dstEncoding, Encoding.Default.GetBytes(inputString));
-            return Encoding.Default.GetString(bytes);
+            return dstEncoding.GetString(bytes);
         }
 
         public static string encrypt(string inputString, bool arabicData)
@@ -116,7 +116,7 @@ namespace TALRIVEX
             CryptoStream stream2 = new CryptoStream(stream, provider.CreateEncryptor(), CryptoStreamMode.Write);
             StreamWriter writer = new StreamWriter(stream2, Encoding.Default);
             MessageBox.Show("44  adjustedInputString = " + str);
-            writer.Write(convertHexStringToByteArray(str));
+            stream2.Write(convertHexStringToByteArray(str), 0, str.Length / 2);
             MessageBox.Show("55 HEX String of  convertHexStringToByteArray ( adjustedInputString ) = " + convertByteArrayToHexString(convertHexStringToByteArray(str)));
             writer.Flush();
             stream2.FlushFinalBlock();

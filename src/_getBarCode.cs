@@ -67,9 +67,10 @@ namespace TALRIVEX
 
             pBarcode.BoundingRectangle = new Rectangle(0, 0, _width, _height);
 
-            pBarcode.DrawBitmap(_width, _height).Save(stream, ImageFormat.Png);
+            using (Bitmap bitmap = pBarcode.DrawBitmap(_width, _height))
+                bitmap.Save(stream, ImageFormat.Png);
             stream.Seek(0, SeekOrigin.Begin);
-            byte[] buffer = stream.GetBuffer();
+            byte[] buffer = stream.ToArray();
 
             stream.Dispose();
 

@@ -119,6 +119,12 @@ namespace TALRIVEX.Tests
                 reader.Options.PossibleFormats = new[] { BarcodeFormat.PDF_417 };
                 Assert.Equal(data, reader.Decode(bitmap).Text);
             }
+            // The bytes are the bitmap file and no more: its size is the one its header gives.
+            Assert.Equal(BitConverter.ToInt32(image, 2), image.Length);
+            TECIT.TBarCode.Windows.BarcodeControl control = new TECIT.TBarCode.Windows.BarcodeControl();
+            control.Barcode.Data = data;
+            image = SYSAREXCommon.getBarcodeAsByteArray__(control, 0, 0);
+            Assert.Equal(BitConverter.ToInt32(image, 2), image.Length);
         }
 
         [Fact]

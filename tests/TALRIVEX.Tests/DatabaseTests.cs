@@ -63,6 +63,27 @@ namespace TALRIVEX.Tests
         }
 
         [Fact]
+        public void PickListSearchesTakeAnApostrophe()
+        {
+            using (TestDb db = new TestDb())
+            {
+                db.Scalar("insert into SYSAREX_NATS (code, country, country_eng) values (9, 'ساحل العاج', 'Cote d''Ivoire')");
+                Form form = new Form();
+                DataGridView grid = new DataGridView();
+                TextBox search = new TextBox { Text = "d'Iv" };
+                Label arabic = new Label(), english = new Label();
+                form.Controls.AddRange(new Control[] { grid, search, arabic, english });
+
+                CNIADBOperation.adjustNatDataGrid(grid, search, new Panel(), arabic, english);
+                Assert.Equal("9", ((DataView)grid.DataSource)[0]["code"].ToString());
+                CNIADBOperation.adjustJobDataGrid(grid, search, new Panel(), arabic, english);
+                Assert.Empty((DataView)grid.DataSource);
+                CNIADBOperation.adjustVehicleCategoryDataGrid(grid, search, new Panel(), arabic, english);
+                Assert.Empty((DataView)grid.DataSource);
+            }
+        }
+
+        [Fact]
         public void SearchGridAppliesTwoCriteriaTogether()
         {
             using (TestDb db = new TestDb())
@@ -130,6 +151,23 @@ namespace TALRIVEX.Tests
                 Assert.Equal("A", db.Scalar("select APP_ID from SYSAREX_PERM"));
                 Assert.Equal("", CNIADBOperation.runUpdate("update SYSAREX_PERM set TWITTER = '0501112222'"));
                 Assert.Equal("0501112222", CNIADBOperation.getSelectResult("select TWITTER from SYSAREX_PERM"));
+                Assert.Empty(closer.Texts);
+            }
+        }
+
+        [Fact]
+        public void FixGivesAddedColumnsTheTemplatesDecimalScaleByteAndGuidTypes()
+        {
+            using (TestDb db = new TestDb())
+            using (DialogCloser closer = new DialogCloser())
+            {
+                db.Scalar("alter table SYSAREX_PERM add column FEE DECIMAL(10,2)", "TALRIVEX_EMPTY.mdb");
+                db.Scalar("alter table SYSAREX_PERM add column SHIFT TINYINT", "TALRIVEX_EMPTY.mdb");
+                db.Scalar("alter table SYSAREX_PERM add column TOKEN GUID", "TALRIVEX_EMPTY.mdb");
+
+                new FixxingAccessDB()._doFixxingAccessDB();
+
+                Assert.Equal("Decimal(10,2) Byte GUID", db.Scalar("select group_concat(type, ' ') from pragma_table_info('SYSAREX_PERM') where name in ('FEE', 'SHIFT', 'TOKEN')"));
                 Assert.Empty(closer.Texts);
             }
         }

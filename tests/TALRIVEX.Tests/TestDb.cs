@@ -33,10 +33,10 @@ namespace TALRIVEX.Tests
             Environment.CurrentDirectory = Folder;
         }
 
-        /// <summary>First column of the first row of a query on the live file, read with SQLite itself.</summary>
-        public object Scalar(string sql)
+        /// <summary>First column of the first row of a query on the live file (or another), read with SQLite itself.</summary>
+        public object Scalar(string sql, string file = "TALRIVEX.mdb")
         {
-            using (var connection = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Path.Combine(Folder, "TALRIVEX.mdb")))
+            using (var connection = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Path.Combine(Folder, file)))
             {
                 connection.Open();
                 using (var command = connection.CreateCommand())
