@@ -611,7 +611,8 @@ namespace TALRIVEX
                 MstBN.BindingSource = ltrSB;
 
                 if (dtlGridView.SelectedRows.Count > 0)
-                { MstBN.BindingSource = prsnBS; }
+                { MstBN.BindingSource = letterofassistanceMSTDevicesInfoBindingSource;
+                  MstBN.BindingSource.Position = dtlGridView.SelectedRows[0].Index; }
 
                  MstBN.BindingSource.RemoveCurrent();
 

@@ -171,6 +171,28 @@ namespace TALRIVEX.Tests
         }
 
         [Fact]
+        public void NavigatorDeleteWithADeviceRowSelectedRemovesThatDeviceAndKeepsTheLetter()
+        {
+            using (TestDb db = new TestDb())
+            using (new DialogCloser(DialogResult.Yes))
+            {
+                TwoLetters(db);
+                frmDevices form = Opened();
+                SearchBook(form, "L-1");
+                DataGridView grid = Get<DataGridView>(form, "dtlGridView");
+                Rectangle phone = grid.GetCellDisplayRectangle(-1, 1, false);
+                MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, phone.X + 5, phone.Y + 5, 0);
+                FormInside.Call(grid, "OnMouseDown", click);
+                FormInside.Call(grid, "OnMouseUp", click);
+                Call(form, "bindingNavigatorDeleteItem_Click");
+                Call(form, "letterofassistanceMSTBindingNavigatorSaveItem_Click");
+                form.Close();
+
+                Assert.Equal("1:L-1 2:L-2|Laptop", db.Scalar("select (select group_concat(ID || ':' || LATTER_NO, ' ') from letterofassistanceMST) || '|' || (select group_concat(DeviceType) from DevicesInfo)"));
+            }
+        }
+
+        [Fact]
         public void RightClickAddSavesANewLetterBesideLetterOneUnderTheDatabasesNumber()
         {
             using (TestDb db = new TestDb())
