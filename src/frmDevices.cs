@@ -683,6 +683,18 @@ namespace TALRIVEX
             ltrSB.AddNew();
         }
 
+        private void ltrSB_PositionChanged(object sender, EventArgs e)
+        {
+            // moving off fillAdptors' blank letter commits it; once that is done, one left untouched is dropped: it is no letter to save
+            if (IsHandleCreated)
+                BeginInvoke(new MethodInvoker(delegate
+                {
+                    foreach (DataRow letter in dS.letterofassistanceMST.Select("", "", DataViewRowState.Added))
+                        if (letter.ItemArray.Count(value => !(value is DBNull)) == 1)
+                            letter.Delete();
+                }));
+        }
+
         private void dtlGridView_DataError(object sender, System.Windows.Forms.DataGridViewDataErrorEventArgs e)
         {
 
@@ -1328,6 +1340,7 @@ private void Form_KeyDown(object sender, KeyEventArgs e)
 
             this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click_1);
             tID.Leave += new EventHandler(tID_Leave);
+            ltrSB.PositionChanged += new EventHandler(ltrSB_PositionChanged);
 
             this.cOMPANY_IDTextBox.MouseLeave += new System.EventHandler(this.cOMPANY_IDTextBox_MouseLeave);
 

@@ -205,9 +205,27 @@ namespace TALRIVEX.Tests
                 Assert.Empty(closer.Texts);
                 form.Close();
 
-                // The new letter under the number the database gave it; the blank letter the form
-                // keeps for typing (fillAdptors' AddNew) is saved with it, as on every save.
-                Assert.Equal("1:L-1 2:L-2 3:- 4:-", db.Scalar("select group_concat(ID || ':' || ifnull(LATTER_NO, '-'), ' ') from letterofassistanceMST"));
+                // The new letter under the number the database gave it, and no other.
+                Assert.Equal("1:L-1 2:L-2 3:-", db.Scalar("select group_concat(ID || ':' || ifnull(LATTER_NO, '-'), ' ') from letterofassistanceMST"));
+            }
+        }
+
+        [Fact]
+        public void LeavingTheBlankLetterAndSavingTwiceStoresNoEmptyLetter()
+        {
+            using (TestDb db = new TestDb())
+            using (new DialogCloser())
+            {
+                TwoLetters(db);
+                frmDevices form = Opened();
+                Get<ToolStripButton>(form, "bindingNavigatorMoveFirstItem").PerformClick();
+                Get<TextBox>(form, "nOTESTextBox").Text = "Survey";
+                form.ValidateChildren();
+                Call(form, "letterofassistanceMSTBindingNavigatorSaveItem_Click");
+                Call(form, "letterofassistanceMSTBindingNavigatorSaveItem_Click");
+                form.Close();
+
+                Assert.Equal("1:L-1:Survey 2:L-2:-", db.Scalar("select group_concat(ID || ':' || ifnull(LATTER_NO, '-') || ':' || ifnull(NOTES, '-'), ' ') from letterofassistanceMST"));
             }
         }
 
