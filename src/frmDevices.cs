@@ -260,8 +260,8 @@ namespace TALRIVEX
 
                 if (string.IsNullOrEmpty(iDTextBox.Text))
                 {
-                    iDTextBox.Text = "1";
                     MessageBox.Show("not able to save");
+                    return;
                 }
                 this.TbAdManger.UpdateAll(this.dS);
                 Search_Of_ID_Data(Convert.ToInt32(iDTextBox.Text));

@@ -230,6 +230,30 @@ namespace TALRIVEX.Tests
         }
 
         [Fact]
+        public void SaveWithTheIdBoxEmptiedSaysSoAndSavesNothing()
+        {
+            using (TestDb db = new TestDb())
+            using (DialogCloser closer = new DialogCloser())
+            {
+                TwoLetters(db);
+                frmDevices form = Opened();
+                SearchBook(form, "L-2");
+                Get<TextBox>(form, "nOTESTextBox").Text = "Survey";
+                form.ValidateChildren();
+                closer.Texts.Clear();
+                Get<TextBox>(form, "iDTextBox").Text = ""; // emptied in the box only, the letter keeps its number
+                Call(form, "letterofassistanceMSTBindingNavigatorSaveItem_Click");
+                string[] shown = closer.Texts.ToArray();
+                string letter = Get<TextBox>(form, "lATTER_NOTextBox").Text;
+                form.Close();
+
+                Assert.Equal(new[] { "not able to save" }, shown);
+                Assert.Equal("L-2", letter);
+                Assert.Equal(0L, db.Scalar("select count(NOTES) from letterofassistanceMST"));
+            }
+        }
+
+        [Fact]
         public void LocationNumberTakesDigitsAndDotsAndRefusesALetterWithItsMessage()
         {
             using (TestDb db = new TestDb())
