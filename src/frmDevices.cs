@@ -307,7 +307,7 @@ namespace TALRIVEX
         private void getGridCellMouseUp(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
 
-            if (e.Button == System.Windows.Forms.MouseButtons.Right)
+            if (e.Button == System.Windows.Forms.MouseButtons.Right && e.RowIndex >= 0)
             {
                 dtlGridView.Rows[e.RowIndex].Selected = true;
                 rowIndex = e.RowIndex;

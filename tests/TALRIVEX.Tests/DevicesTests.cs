@@ -193,6 +193,26 @@ namespace TALRIVEX.Tests
         }
 
         [Fact]
+        public void RightClickOnAColumnHeaderOpensNoMenuAndThrowsNothing()
+        {
+            using (TestDb db = new TestDb())
+            using (new DialogCloser())
+            {
+                TwoLetters(db);
+                frmDevices form = Opened();
+                SearchBook(form, "L-1");
+                DataGridView grid = Get<DataGridView>(form, "dtlGridView");
+                // The event .NET's grid raises for a header cell (row -1); Mono's raises none for headers.
+                MouseEventArgs right = new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0);
+                FormInside.Call(form, "gCARBOOK_CellMouseUp", grid, new DataGridViewCellMouseEventArgs(grid.Columns["DeviceType"].Index, -1, 5, 5, right));
+                bool shown = Get<ContextMenuStrip>(form, "menuStrip").Visible;
+                form.Close();
+
+                Assert.False(shown);
+            }
+        }
+
+        [Fact]
         public void RightClickAddSavesANewLetterBesideLetterOneUnderTheDatabasesNumber()
         {
             using (TestDb db = new TestDb())
