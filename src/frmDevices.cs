@@ -400,7 +400,7 @@ namespace TALRIVEX
               sql = sql + ", CAR_CHASSES_NO AS [القاعدة]";
             sql = sql + ", 1 AS [الباركود] FROM vehicleInfo WHERE MSTID = ? ";
 
-            OleDbCommand cmd = new OleDbCommand(sql, connection);
+            OleDbCommand cmd = new OleDbCommand(sql, conn);
             cmd.Parameters.AddWithValue("?", iDTextBox.Text);
               DataTable tblRepeatingArable = new DataTable();
 
@@ -409,6 +409,7 @@ namespace TALRIVEX
                   adapter.Fill(tblRepeatingArable);
 
             }
+            conn.Close();
             return tblRepeatingArable;
         }
 
@@ -953,6 +954,7 @@ namespace TALRIVEX
 
          private void dtlGridView_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
          {
+             e.Control.KeyPress -= new KeyPressEventHandler(dtlGridView_KeyPress);
              e.Control.KeyPress += new KeyPressEventHandler(dtlGridView_KeyPress);
          }
 
