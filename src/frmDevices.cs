@@ -260,8 +260,8 @@ namespace TALRIVEX
 
                 if (string.IsNullOrEmpty(iDTextBox.Text))
                 {
-                    iDTextBox.Text = "1";
                     MessageBox.Show("not able to save");
+                    return;
                 }
                 this.TbAdManger.UpdateAll(this.dS);
                 Search_Of_ID_Data(Convert.ToInt32(iDTextBox.Text));
@@ -307,7 +307,7 @@ namespace TALRIVEX
         private void getGridCellMouseUp(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
 
-            if (e.Button == System.Windows.Forms.MouseButtons.Right)
+            if (e.Button == System.Windows.Forms.MouseButtons.Right && e.RowIndex >= 0)
             {
                 dtlGridView.Rows[e.RowIndex].Selected = true;
                 rowIndex = e.RowIndex;
@@ -400,7 +400,7 @@ namespace TALRIVEX
               sql = sql + ", CAR_CHASSES_NO AS [القاعدة]";
             sql = sql + ", 1 AS [الباركود] FROM vehicleInfo WHERE MSTID = ? ";
 
-            OleDbCommand cmd = new OleDbCommand(sql, connection);
+            OleDbCommand cmd = new OleDbCommand(sql, conn);
             cmd.Parameters.AddWithValue("?", iDTextBox.Text);
               DataTable tblRepeatingArable = new DataTable();
 
@@ -409,6 +409,7 @@ namespace TALRIVEX
                   adapter.Fill(tblRepeatingArable);
 
             }
+            conn.Close();
             return tblRepeatingArable;
         }
 
@@ -611,7 +612,8 @@ namespace TALRIVEX
                 MstBN.BindingSource = ltrSB;
 
                 if (dtlGridView.SelectedRows.Count > 0)
-                { MstBN.BindingSource = prsnBS; }
+                { MstBN.BindingSource = letterofassistanceMSTDevicesInfoBindingSource;
+                  MstBN.BindingSource.Position = dtlGridView.SelectedRows[0].Index; }
 
                  MstBN.BindingSource.RemoveCurrent();
 
@@ -680,6 +682,18 @@ namespace TALRIVEX
             }
             dS.EnforceConstraints = true;
             ltrSB.AddNew();
+        }
+
+        private void ltrSB_PositionChanged(object sender, EventArgs e)
+        {
+            // moving off fillAdptors' blank letter commits it; once that is done, one left untouched is dropped: it is no letter to save
+            if (IsHandleCreated)
+                BeginInvoke(new MethodInvoker(delegate
+                {
+                    foreach (DataRow letter in dS.letterofassistanceMST.Select("", "", DataViewRowState.Added))
+                        if (letter.ItemArray.Count(value => !(value is DBNull)) == 1)
+                            letter.Delete();
+                }));
         }
 
         private void dtlGridView_DataError(object sender, System.Windows.Forms.DataGridViewDataErrorEventArgs e)
@@ -940,6 +954,7 @@ namespace TALRIVEX
 
          private void dtlGridView_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
          {
+             e.Control.KeyPress -= new KeyPressEventHandler(dtlGridView_KeyPress);
              e.Control.KeyPress += new KeyPressEventHandler(dtlGridView_KeyPress);
          }
 
@@ -1327,6 +1342,7 @@ private void Form_KeyDown(object sender, KeyEventArgs e)
 
             this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click_1);
             tID.Leave += new EventHandler(tID_Leave);
+            ltrSB.PositionChanged += new EventHandler(ltrSB_PositionChanged);
 
             this.cOMPANY_IDTextBox.MouseLeave += new System.EventHandler(this.cOMPANY_IDTextBox_MouseLeave);
 

@@ -171,6 +171,48 @@ namespace TALRIVEX.Tests
         }
 
         [Fact]
+        public void NavigatorDeleteWithADeviceRowSelectedRemovesThatDeviceAndKeepsTheLetter()
+        {
+            using (TestDb db = new TestDb())
+            using (new DialogCloser(DialogResult.Yes))
+            {
+                TwoLetters(db);
+                frmDevices form = Opened();
+                SearchBook(form, "L-1");
+                DataGridView grid = Get<DataGridView>(form, "dtlGridView");
+                Rectangle phone = grid.GetCellDisplayRectangle(-1, 1, false);
+                MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, phone.X + 5, phone.Y + 5, 0);
+                FormInside.Call(grid, "OnMouseDown", click);
+                FormInside.Call(grid, "OnMouseUp", click);
+                Call(form, "bindingNavigatorDeleteItem_Click");
+                Call(form, "letterofassistanceMSTBindingNavigatorSaveItem_Click");
+                form.Close();
+
+                Assert.Equal("1:L-1 2:L-2|Laptop", db.Scalar("select (select group_concat(ID || ':' || LATTER_NO, ' ') from letterofassistanceMST) || '|' || (select group_concat(DeviceType) from DevicesInfo)"));
+            }
+        }
+
+        [Fact]
+        public void RightClickOnAColumnHeaderOpensNoMenuAndThrowsNothing()
+        {
+            using (TestDb db = new TestDb())
+            using (new DialogCloser())
+            {
+                TwoLetters(db);
+                frmDevices form = Opened();
+                SearchBook(form, "L-1");
+                DataGridView grid = Get<DataGridView>(form, "dtlGridView");
+                // The event .NET's grid raises for a header cell (row -1); Mono's raises none for headers.
+                MouseEventArgs right = new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0);
+                FormInside.Call(form, "gCARBOOK_CellMouseUp", grid, new DataGridViewCellMouseEventArgs(grid.Columns["DeviceType"].Index, -1, 5, 5, right));
+                bool shown = Get<ContextMenuStrip>(form, "menuStrip").Visible;
+                form.Close();
+
+                Assert.False(shown);
+            }
+        }
+
+        [Fact]
         public void RightClickAddSavesANewLetterBesideLetterOneUnderTheDatabasesNumber()
         {
             using (TestDb db = new TestDb())
@@ -183,9 +225,51 @@ namespace TALRIVEX.Tests
                 Assert.Empty(closer.Texts);
                 form.Close();
 
-                // The new letter under the number the database gave it; the blank letter the form
-                // keeps for typing (fillAdptors' AddNew) is saved with it, as on every save.
-                Assert.Equal("1:L-1 2:L-2 3:- 4:-", db.Scalar("select group_concat(ID || ':' || ifnull(LATTER_NO, '-'), ' ') from letterofassistanceMST"));
+                // The new letter under the number the database gave it, and no other.
+                Assert.Equal("1:L-1 2:L-2 3:-", db.Scalar("select group_concat(ID || ':' || ifnull(LATTER_NO, '-'), ' ') from letterofassistanceMST"));
+            }
+        }
+
+        [Fact]
+        public void LeavingTheBlankLetterAndSavingTwiceStoresNoEmptyLetter()
+        {
+            using (TestDb db = new TestDb())
+            using (new DialogCloser())
+            {
+                TwoLetters(db);
+                frmDevices form = Opened();
+                Get<ToolStripButton>(form, "bindingNavigatorMoveFirstItem").PerformClick();
+                Get<TextBox>(form, "nOTESTextBox").Text = "Survey";
+                form.ValidateChildren();
+                Call(form, "letterofassistanceMSTBindingNavigatorSaveItem_Click");
+                Call(form, "letterofassistanceMSTBindingNavigatorSaveItem_Click");
+                form.Close();
+
+                Assert.Equal("1:L-1:Survey 2:L-2:-", db.Scalar("select group_concat(ID || ':' || ifnull(LATTER_NO, '-') || ':' || ifnull(NOTES, '-'), ' ') from letterofassistanceMST"));
+            }
+        }
+
+        [Fact]
+        public void SaveWithTheIdBoxEmptiedSaysSoAndSavesNothing()
+        {
+            using (TestDb db = new TestDb())
+            using (DialogCloser closer = new DialogCloser())
+            {
+                TwoLetters(db);
+                frmDevices form = Opened();
+                SearchBook(form, "L-2");
+                Get<TextBox>(form, "nOTESTextBox").Text = "Survey";
+                form.ValidateChildren();
+                closer.Texts.Clear();
+                Get<TextBox>(form, "iDTextBox").Text = ""; // emptied in the box only, the letter keeps its number
+                Call(form, "letterofassistanceMSTBindingNavigatorSaveItem_Click");
+                string[] shown = closer.Texts.ToArray();
+                string letter = Get<TextBox>(form, "lATTER_NOTextBox").Text;
+                form.Close();
+
+                Assert.Equal(new[] { "not able to save" }, shown);
+                Assert.Equal("L-2", letter);
+                Assert.Equal(0L, db.Scalar("select count(NOTES) from letterofassistanceMST"));
             }
         }
 
