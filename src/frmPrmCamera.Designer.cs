@@ -1743,6 +1743,7 @@ namespace TALRIVEX
 
         private void dataGridNat_CellMouseDoubleClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             txtPrsNationalityCode.Text = dataGridNat["code", e.RowIndex].Value.ToString();
             txtPrsNationalityDesc.Text = dataGridNat["country", e.RowIndex].Value.ToString() + " / " + dataGridNat["country_eng", e.RowIndex].Value.ToString();
             panelNatLov.Visible = false;
@@ -1776,6 +1777,7 @@ namespace TALRIVEX
 
         private void dataGridJob_CellMouseDoubleClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             txtPrsJobCode.Text = dataGridJob["code", e.RowIndex].Value.ToString();
             txtPrsJobDesc.Text = dataGridJob["description", e.RowIndex].Value.ToString();
             panelJobLov.Visible = false;

@@ -2295,6 +2295,7 @@ namespace TALRIVEX
 
         private void dataGridNat_CellMouseDoubleClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (textGridSearchNat.Tag.ToString() == "PRS")
             {
 
@@ -2336,6 +2337,7 @@ namespace TALRIVEX
 
         private void dataGridJob_CellMouseDoubleClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             txtPrsJobCode.Text = dataGridJob["code", e.RowIndex].Value.ToString();
             txtPrsJobDesc.Text = dataGridJob["description", e.RowIndex].Value.ToString();
             panelJobLov.Visible = false;
@@ -2779,6 +2781,7 @@ namespace TALRIVEX
 
         private void dataGridVehicleCategory_CellMouseDoubleClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             txtCarClassCode.Text = dataGridVehicleCategory["code", e.RowIndex].Value.ToString();
             txtCarClassDesc.Text = dataGridVehicleCategory["description" , e.RowIndex].Value.ToString() + " / " + dataGridVehicleCategory["description_eng", e.RowIndex].Value.ToString();
             panelCatLOV.Visible = false;

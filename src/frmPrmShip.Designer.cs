@@ -1730,6 +1730,7 @@ namespace TALRIVEX
 
         private void dataGridNat_CellMouseDoubleClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             txtShipNatCode.Text = dataGridNat["code", e.RowIndex].Value.ToString();
             txtShipNatDesc.Text = dataGridNat["country", e.RowIndex].Value.ToString() + " / " + dataGridNat["country_eng", e.RowIndex].Value.ToString();
             panelNatLov.Visible = false;

@@ -117,6 +117,24 @@ namespace TALRIVEX.Tests
             }
         }
 
+        /// <summary>A double-click on a pick list's column header (row -1) picks nothing; one on a row picks it.</summary>
+        [Theory]
+        [InlineData("btnOpenNatList_Click", "dataGridNat", "txtPrsNationalityCode")]
+        [InlineData("btnOpenJobList_Click", "dataGridJob", "txtPrsJobCode")]
+        [InlineData("btnCarVehicleCategory_Click", "dataGridVehicleCategory", "txtCarClassCode")]
+        public void PickListIgnoresAHeaderDoubleClickAndPicksARow(string open, string grid, string box)
+        {
+            using (TestDb db = new TestDb())
+            using (frmPrmCar form = new frmPrmCar())
+            {
+                form.Show();
+                Call(form, open, null, EventArgs.Empty);
+                foreach (int row in new[] { -1, 0 })
+                    Call(form, grid + "_CellMouseDoubleClick", null, new DataGridViewCellMouseEventArgs(0, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
+                Assert.Equal(Get<DataGridView>(form, grid)["code", 0].Value.ToString(), Get<TextBox>(form, box).Text);
+            }
+        }
+
         [Fact]
         public void ValidateFormNeedsNoDriverFieldsWithoutDriver()
         {
