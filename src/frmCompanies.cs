@@ -173,21 +173,20 @@ namespace TALRIVEX
                     MessageBox.Show("Error Updating /  غير قادر على تعديل بيانات الشركة");
             }
 
-            catch (OleDbException ex)
+            catch (OleDbException)
             {
-                // Closed here because the rethrow below leaves the method, and the Close in the
+                // Closed here because the return below leaves the method, and the Close in the
                 // try block was skipped when ExecuteNonQuery threw.
                 conn1.Close();
 
-                // This text is shown for every OleDbException, whatever its cause, before the
-                // exception is passed on.
+                // This text is shown for every OleDbException, whatever its cause.
                 MessageBox.Show(" SYSAREX DB Access Error :: Error Updating DB , Missing Permission " +
                         " Please ensure that you have write permission on ELTARIA access Db File , in most " +
                         "cases it is located in C:\\Program Files\\ELTARIA\\ELTARIA TASREEH\\ " +
                         " You can contact your system admin for help ");
 
 
-                throw ex;
+                return;
             }
             
             // Reached after either message, so the form also closes when nothing was updated. An

@@ -133,15 +133,14 @@ namespace TALRIVEX
                     MessageBox.Show("Error Updating /  غير قادر على تعديل بيانات المندوب");
                 }
             }
-            catch (OleDbException ex)
+            catch (OleDbException)
             {
                 // The message assumes the Access file is read-only for the user. Any other OleDb
                 // failure gets the same text.
                 oleDbConnection.Close();
                 MessageBox.Show(" ELTARIA DB Access Error :: Error Updating DB , Missing Permission  Please ensure that you have write permission on ELTARIA access Db File , in most cases it is located in C:\\Program Files\\ELTARIA\\ELTARIA TASREEH\\  You can contact your system admin for help ");
-                // Rethrowing skips this.Close(), so the handler ends with the exception instead of
-                // closing the form.
-                throw ex;
+                // Returning skips this.Close(), so the form stays open with the entered names.
+                return;
             }
             this.Close();
         }
