@@ -215,12 +215,12 @@ namespace TALRIVEX
                 DataSet_Perm dsP = getDataSetfromFormItems(true);
 
                 // Make Report
-                frmRptViewer frmPrmRpt = new frmRptViewer(  dsP,
+                using (frmRptViewer frmPrmRpt = new frmRptViewer(  dsP,
                                                             "TALRIVEX.RptPrmCamera.rdlc",
                                                             "DataSet_Perm_SYSAREX_PERM", 
-                                                            "طلب تصريح تصوير / Application form for photographing security permit");
-                // ShowDialog blocks this handler until the report viewer is closed.
-                frmPrmRpt.ShowDialog();
+                                                            "طلب تصريح تصوير / Application form for photographing security permit"))
+                    // ShowDialog blocks this handler until the report viewer is closed.
+                    frmPrmRpt.ShowDialog();
 
 
             }

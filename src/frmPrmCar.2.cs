@@ -195,8 +195,8 @@ namespace TALRIVEX
                 DataSet_Perm ds = getDataSetfromFormItems(true);
                 // The embedded report name and the data source name must match the definitions
                 // inside the rdlc, or the viewer shows no data.
-                frmRptViewer frm = new frmRptViewer(ds, "TALRIVEX.RptPrmCar.rdlc", "DataSet_Perm_SYSAREX_PERM", "طلب تصريح مركبة / Application form for Vehicle security permit");
-                frm.ShowDialog();
+                using (frmRptViewer frm = new frmRptViewer(ds, "TALRIVEX.RptPrmCar.rdlc", "DataSet_Perm_SYSAREX_PERM", "طلب تصريح مركبة / Application form for Vehicle security permit"))
+                    frm.ShowDialog();
             }
             catch (InvalidOperationException err)
             {

@@ -236,8 +236,8 @@ namespace TALRIVEX
                 // Type code 4 prints the RptPrmMandoob layout, and every other type prints
                 // RptPrmPerson. The data source name must match the name the report definitions
                 // expect.
-                frmRptViewer Rviewer = new frmRptViewer(ds,CNIADBOperation.getComboBoxValue(lstTypeCode)=="4"? "TALRIVEX.RptPrmMandoob.rdlc":"TALRIVEX.RptPrmPerson.rdlc", "DataSet_Perm_SYSAREX_PERM", "طلب تصريح أمني للأشخاص / Application form for security permit for persons");
-                Rviewer.ShowDialog();
+                using (frmRptViewer Rviewer = new frmRptViewer(ds,CNIADBOperation.getComboBoxValue(lstTypeCode)=="4"? "TALRIVEX.RptPrmMandoob.rdlc":"TALRIVEX.RptPrmPerson.rdlc", "DataSet_Perm_SYSAREX_PERM", "طلب تصريح أمني للأشخاص / Application form for security permit for persons"))
+                    Rviewer.ShowDialog();
             }
             catch (System.InvalidOperationException x)
             {

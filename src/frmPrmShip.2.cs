@@ -282,8 +282,8 @@ namespace TALRIVEX
                 // The report is fed from a dataset built from the current field values, so the
                 // preview shows exactly what was validated above.
                 DataSet_Perm dsPerm = getDataSetfromFormItems(true);
-                frmRptViewer rv = new frmRptViewer(dsPerm, "TALRIVEX.RptPrmShip.rdlc", "DataSet_Perm_SYSAREX_PERM", "طلب تصريح أمني لسفينة / Application form for security permit for Ships");
-                rv.ShowDialog();
+                using (frmRptViewer rv = new frmRptViewer(dsPerm, "TALRIVEX.RptPrmShip.rdlc", "DataSet_Perm_SYSAREX_PERM", "طلب تصريح أمني لسفينة / Application form for security permit for Ships"))
+                    rv.ShowDialog();
 
             }
             catch (InvalidOperationException ex)
