@@ -99,7 +99,7 @@ namespace TALRIVEX
                         MessageBox.Show("  at Least one Camera must be filled / لا بد من تعبئة بيانات كاميرا واحدة على الأقل ");
                         return false;
                     }
-                    else if (CNIADBOperation.getComboBoxValue(lstTypeCode) != "4" && !SYSAREXCommon.isFilledWithData(txtcontractNo1.Text.ToString(), "رقم العقد", "Contract No. 1", true))
+                    else if (CNIADBOperation.getComboBoxValue(lstTypeCode) != "4" && !SYSAREXCommon.isFilledWithData(txtcontractNo1.Text.ToString(), "رقم العقد", "Contract No. 1", false))
                     {
                         // Reached when the type code is not "4" and contract slot 1 is empty. Type
                         // "4" needs no contract here.

@@ -105,7 +105,7 @@ namespace TALRIVEX
                 MessageBox.Show("at Least one permitted Location must be filled / لا بد من تعبئة بيانات منطقة مصرح بها");
                 return false; 
             }
-            else if (CNIADBOperation.getComboBoxValue(lstTypeCode) != "4" && !SYSAREXCommon.isFilledWithData(txtcontractNo1.Text.ToString(), "رقم العقد", "Contract No. 1", true))
+            else if (CNIADBOperation.getComboBoxValue(lstTypeCode) != "4" && !SYSAREXCommon.isFilledWithData(txtcontractNo1.Text.ToString(), "رقم العقد", "Contract No. 1", false))
             {
                 // Requests of type "4" need no contract; every other type needs contract 1.
                 MessageBox.Show("Must fill at Least one contract / لا بد من تعبئة بيانات عقد واحد على الأقل");

@@ -119,7 +119,7 @@ namespace TALRIVEX
                     }
                 }
                 if (CNIADBOperation.getComboBoxValue(lstTypeCode) != "4")
-                    if (!SYSAREXCommon.isFilledWithData(txtcontractNo1.Text.ToString(), "رقم العقد", "Contract No. 1", true))
+                    if (!SYSAREXCommon.isFilledWithData(txtcontractNo1.Text.ToString(), "رقم العقد", "Contract No. 1", false))
                     {
                         MessageBox.Show("Must fill at Least one contract / لا بد من تعبئة بيانات عقد واحد على الأقل");
                         return false;

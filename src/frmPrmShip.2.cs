@@ -128,7 +128,7 @@ namespace TALRIVEX
                  (!SYSAREXCommon.isFilledWithData(txtcontractNo1.Text.ToString(),
                                                        "رقم العقد",
                                                        "Contract No. 1",
-                                                       true)))
+                                                       false)))
             {
                 // Work contractNo1 could not be empty
                 MessageBox.Show("Must fill at Least one contract / لا بد من تعبئة بيانات عقد واحد على الأقل");
