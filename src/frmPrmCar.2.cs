@@ -584,6 +584,7 @@ namespace TALRIVEX
 
         private void btntest_Click(object sender, EventArgs e)
         {
+            if (txtPrsName.Text == "") return;
             string str = txtPrsName.Text.ToString().Substring(0, 1);
             MessageBox.Show(" First Char = " + str);
             MessageBox.Show(" First Char ASCII = " + Encoding.ASCII.GetBytes(str)[0]);

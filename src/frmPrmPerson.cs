@@ -618,6 +618,7 @@ namespace TALRIVEX
 
         private void btntest_Click(object sender, EventArgs e)
         {
+            if (txtPrsName.Text == "") return;
             MessageBox.Show(" char of 229 = " + (char)229);    
             string sss = "E5C7E4ED";
             MessageBox.Show(" HHH " + SYSAREXEncrypt.convertStringtoHexString(sss));
