@@ -2763,7 +2763,7 @@ namespace TALRIVEX
         {
             CNIADBOperation.adjustVehicleCategoryDataGrid(dataGridVehicleCategory, textGridSearchCategory, panelCatLOV, lblCatLovSearch_A, lblCatLovSearch_E);
             var point = txtCarClassCode.FindForm().PointToClient(txtCarClassCode.Parent.PointToScreen(txtCarClassCode.Location));
-            panelCatLOV.Location = new System.Drawing.Point(point.X - txtCarClassCode.Width - panelNatLov.Width, point.Y + txtPrsNationalityCode.Height);
+            panelCatLOV.Location = new System.Drawing.Point(point.X - txtCarClassCode.Width - panelCatLOV.Width, point.Y + txtCarClassCode.Height);
             panelCatLOV.Visible = true;
             textGridSearchCategory.Focus();
             btncloseCatPannel.Location = new System.Drawing.Point(0, 0);
