@@ -99,7 +99,7 @@ namespace TALRIVEX
                         MessageBox.Show("  at Least one Camera must be filled / لا بد من تعبئة بيانات كاميرا واحدة على الأقل ");
                         return false;
                     }
-                    else if (CNIADBOperation.getComboBoxValue(lstTypeCode) != "4" && !SYSAREXCommon.isFilledWithData(txtcontractNo1.Text.ToString(), "رقم العقد", "Contract No. 1", true))
+                    else if (CNIADBOperation.getComboBoxValue(lstTypeCode) != "4" && !SYSAREXCommon.isFilledWithData(txtcontractNo1.Text.ToString(), "رقم العقد", "Contract No. 1", false))
                     {
                         // Reached when the type code is not "4" and contract slot 1 is empty. Type
                         // "4" needs no contract here.
@@ -215,12 +215,12 @@ namespace TALRIVEX
                 DataSet_Perm dsP = getDataSetfromFormItems(true);
 
                 // Make Report
-                frmRptViewer frmPrmRpt = new frmRptViewer(  dsP,
+                using (frmRptViewer frmPrmRpt = new frmRptViewer(  dsP,
                                                             "TALRIVEX.RptPrmCamera.rdlc",
                                                             "DataSet_Perm_SYSAREX_PERM", 
-                                                            "طلب تصريح تصوير / Application form for photographing security permit");
-                // ShowDialog blocks this handler until the report viewer is closed.
-                frmPrmRpt.ShowDialog();
+                                                            "طلب تصريح تصوير / Application form for photographing security permit"))
+                    // ShowDialog blocks this handler until the report viewer is closed.
+                    frmPrmRpt.ShowDialog();
 
 
             }

@@ -105,7 +105,7 @@ namespace TALRIVEX
                 MessageBox.Show("at Least one permitted Location must be filled / لا بد من تعبئة بيانات منطقة مصرح بها");
                 return false; 
             }
-            else if (CNIADBOperation.getComboBoxValue(lstTypeCode) != "4" && !SYSAREXCommon.isFilledWithData(txtcontractNo1.Text.ToString(), "رقم العقد", "Contract No. 1", true))
+            else if (CNIADBOperation.getComboBoxValue(lstTypeCode) != "4" && !SYSAREXCommon.isFilledWithData(txtcontractNo1.Text.ToString(), "رقم العقد", "Contract No. 1", false))
             {
                 // Requests of type "4" need no contract; every other type needs contract 1.
                 MessageBox.Show("Must fill at Least one contract / لا بد من تعبئة بيانات عقد واحد على الأقل");
@@ -195,8 +195,8 @@ namespace TALRIVEX
                 DataSet_Perm ds = getDataSetfromFormItems(true);
                 // The embedded report name and the data source name must match the definitions
                 // inside the rdlc, or the viewer shows no data.
-                frmRptViewer frm = new frmRptViewer(ds, "TALRIVEX.RptPrmCar.rdlc", "DataSet_Perm_SYSAREX_PERM", "طلب تصريح مركبة / Application form for Vehicle security permit");
-                frm.ShowDialog();
+                using (frmRptViewer frm = new frmRptViewer(ds, "TALRIVEX.RptPrmCar.rdlc", "DataSet_Perm_SYSAREX_PERM", "طلب تصريح مركبة / Application form for Vehicle security permit"))
+                    frm.ShowDialog();
             }
             catch (InvalidOperationException err)
             {
@@ -584,6 +584,7 @@ namespace TALRIVEX
 
         private void btntest_Click(object sender, EventArgs e)
         {
+            if (txtPrsName.Text == "") return;
             string str = txtPrsName.Text.ToString().Substring(0, 1);
             MessageBox.Show(" First Char = " + str);
             MessageBox.Show(" First Char ASCII = " + Encoding.ASCII.GetBytes(str)[0]);

@@ -119,7 +119,7 @@ namespace TALRIVEX
                     }
                 }
                 if (CNIADBOperation.getComboBoxValue(lstTypeCode) != "4")
-                    if (!SYSAREXCommon.isFilledWithData(txtcontractNo1.Text.ToString(), "رقم العقد", "Contract No. 1", true))
+                    if (!SYSAREXCommon.isFilledWithData(txtcontractNo1.Text.ToString(), "رقم العقد", "Contract No. 1", false))
                     {
                         MessageBox.Show("Must fill at Least one contract / لا بد من تعبئة بيانات عقد واحد على الأقل");
                         return false;
@@ -236,8 +236,8 @@ namespace TALRIVEX
                 // Type code 4 prints the RptPrmMandoob layout, and every other type prints
                 // RptPrmPerson. The data source name must match the name the report definitions
                 // expect.
-                frmRptViewer Rviewer = new frmRptViewer(ds,CNIADBOperation.getComboBoxValue(lstTypeCode)=="4"? "TALRIVEX.RptPrmMandoob.rdlc":"TALRIVEX.RptPrmPerson.rdlc", "DataSet_Perm_SYSAREX_PERM", "طلب تصريح أمني للأشخاص / Application form for security permit for persons");
-                Rviewer.ShowDialog();
+                using (frmRptViewer Rviewer = new frmRptViewer(ds,CNIADBOperation.getComboBoxValue(lstTypeCode)=="4"? "TALRIVEX.RptPrmMandoob.rdlc":"TALRIVEX.RptPrmPerson.rdlc", "DataSet_Perm_SYSAREX_PERM", "طلب تصريح أمني للأشخاص / Application form for security permit for persons"))
+                    Rviewer.ShowDialog();
             }
             catch (System.InvalidOperationException x)
             {
@@ -618,6 +618,7 @@ namespace TALRIVEX
 
         private void btntest_Click(object sender, EventArgs e)
         {
+            if (txtPrsName.Text == "") return;
             MessageBox.Show(" char of 229 = " + (char)229);    
             string sss = "E5C7E4ED";
             MessageBox.Show(" HHH " + SYSAREXEncrypt.convertStringtoHexString(sss));
