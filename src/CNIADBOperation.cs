@@ -53,8 +53,7 @@ namespace TALRIVEX
 		     excmd.CommandText = selectStatement;
 
 		 
-		     OleDbDataReader Exlogreader = null;				 
-		     Exlogreader = excmd.ExecuteReader();
+		     OleDbDataReader Exlogreader = excmd.ExecuteReader();
 		     while (Exlogreader.Read())
 		     {
 		          selectResult = Exlogreader[0].ToString();
@@ -76,10 +75,9 @@ namespace TALRIVEX
       public static string getComboBoxValue(ComboBox lstItem) {
           if (lstItem.SelectedIndex == -1)
               return "-1";
-          Data obj = new Data();
           // Every item must be a Data instance. Any other object in the list makes this cast
           // throw.
-          obj = (Data)lstItem.SelectedItem;
+          Data obj = (Data)lstItem.SelectedItem;
           if (obj.Value != null)
               return obj.Value.ToString();
           else
@@ -90,8 +88,7 @@ namespace TALRIVEX
       {
           if (lstItem.SelectedIndex == -1)
               return "-1";
-          Data obj = new Data();
-          obj = (Data)lstItem.SelectedItem;
+          Data obj = (Data)lstItem.SelectedItem;
           // The null check is on Value, but Name is what is returned. An item with a null Name and
           // a non-null Value throws here.
           if (obj.Value != null)
@@ -162,8 +159,7 @@ select 6           , comp_no_6 as company_no , comp_name_a_6 as company_name fro
  ";
 
 		 
-	      OleDbDataReader Exlogreader = null;				 
-	      Exlogreader = excmd.ExecuteReader();
+	      OleDbDataReader Exlogreader = excmd.ExecuteReader();
 	      while (Exlogreader.Read())
 	      {
                 compCount++;
@@ -211,8 +207,7 @@ select 6           , comp_no_6 as company_no , comp_name_a_6 as company_name fro
  ";
 
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
               compCount++;
@@ -437,7 +432,7 @@ select 6           , comp_no_6 as company_no , comp_name_a_6 as company_name fro
 
 
 	     StreamWriter permStreamWriter;
-	     TextWriter permStreamWriter_1;
+	     TextWriter appendWriter;
 
 	     string permDir = PermFileName.Replace("\\ELTARIA.TXT","");
 	   
@@ -459,9 +454,9 @@ select 6           , comp_no_6 as company_no , comp_name_a_6 as company_name fro
 	 
 	     try
 	     {
-		      permStreamWriter_1 = File.AppendText(PermFileName);     
-		      permStreamWriter_1.WriteLine(lineText);
-		      permStreamWriter_1.Close();
+		      appendWriter = File.AppendText(PermFileName);     
+		      appendWriter.WriteLine(lineText);
+		      appendWriter.Close();
 	   
 	     } catch (Exception ex) {
 	      	  exportErrMsg = (ex.Message.ToString());;
@@ -634,8 +629,7 @@ select 6           , comp_no_6 as company_no , comp_name_a_6 as company_name fro
 		   OleDbCommand excmd = new OleDbCommand();	
 	       excmd.Connection = connection;
 	       excmd.CommandText = @" select COMP_NO_1 from SYSAREX_COMPANIES where ID=1 ";
-	       OleDbDataReader Exlogreader = null;				 
-	       Exlogreader = excmd.ExecuteReader();
+	       OleDbDataReader Exlogreader = excmd.ExecuteReader();
 	       try
 	       {
 		       Exlogreader.Read();
@@ -688,8 +682,7 @@ select 6           , comp_no_6 as company_no , comp_name_a_6 as company_name fro
     {
     CNIADBOperation.setCommandParam(excmd, "@PRS_COMP_CODE", "NUMBER", companyCode, true, "الشركة", "Company");          
 			 
-	      OleDbDataReader Exlogreader = null;				 
-	      Exlogreader = excmd.ExecuteReader();
+	      OleDbDataReader Exlogreader = excmd.ExecuteReader();
 	      while (Exlogreader.Read())
 	      {
 		      companyName = Exlogreader["COMPANY_NAME"].ToString();
@@ -745,8 +738,7 @@ select 6           , comp_no_6 as company_no , COMP_FIN_NO_6 as company_fin_no f
           {
           CNIADBOperation.setCommandParam(excmd, "@PRS_COMP_CODE", "NUMBER", companyCode, true, "الشركة", "Company");         
 			 
-	      OleDbDataReader Exlogreader = null;				 
-	      Exlogreader = excmd.ExecuteReader();
+	      OleDbDataReader Exlogreader = excmd.ExecuteReader();
 	      while (Exlogreader.Read())
 	      {
 		      companyFinNo = Exlogreader["COMPANY_FIN_NO"].ToString();
@@ -791,8 +783,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
  ";
 
 		 
-	      OleDbDataReader Exlogreader = null;				 
-	      Exlogreader = excmd.ExecuteReader();
+	      OleDbDataReader Exlogreader = excmd.ExecuteReader();
 	      while (Exlogreader.Read())
 	      {
                 mandoobCount++;
@@ -979,8 +970,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.CommandText = " select code , description , description_eng  from SYSAREX_CAR_PLATE_TYPES order by code ";
 
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
               platetypeCount++;
@@ -996,7 +986,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
       public static void fillCarBookIssuePlaces(ComboBox lstItem)
       {
-          int platetypeCount = 0;
+          int rowCount = 0;
 
           OleDbConnection connection = new OleDbConnection();
 
@@ -1009,11 +999,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.CommandText = " select code , description , description_eng  from CAR_BOOK_ISSUE_PLACES order by code ";
 
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
-              platetypeCount++;
+              rowCount++;
               if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
                   lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
           }
@@ -1041,8 +1030,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.CommandText = " select code , description , description_eng  from SYSAREX_CAR_PLATE_TYPES order by code ";
 
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
               platetypeCount++;
@@ -1095,7 +1083,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
       public static void fillCarPlateColors(ComboBox lstItem)
       {
-          int platetypeCount = 0;
+          int rowCount = 0;
 
           OleDbConnection connection = new OleDbConnection();
 
@@ -1108,11 +1096,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.CommandText = " select code , description , description_eng  from SYSAREX_CAR_PLATE_COLORS order by sequence , code ";
 
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
-              platetypeCount++;
+              rowCount++;
               if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
                   lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
           }
@@ -1125,7 +1112,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
       public static void fillCarPlateColors_grid(DataGridViewComboBoxColumn lstItem)
       {
-          int platetypeCount = 0;
+          int rowCount = 0;
 
           OleDbConnection connection = new OleDbConnection();
 
@@ -1138,11 +1125,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.CommandText = " select code , description , description_eng  from SYSAREX_CAR_PLATE_COLORS order by sequence , code ";
 
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
-              platetypeCount++;
+              rowCount++;
               if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
                   lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
           }
@@ -1210,7 +1196,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
       public static void fillCarLicCities(ComboBox lstItem)
       {
-          int platetypeCount = 0;
+          int rowCount = 0;
 
           OleDbConnection connection = new OleDbConnection();
 
@@ -1222,11 +1208,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = " select code , description , description_eng  from SYSAREX_CAR_LIC_CITIES order by code ";
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
-              platetypeCount++;
+              rowCount++;
               if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
                   lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
           }
@@ -1239,7 +1224,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
       public static void fillCarLicCities_grid(DataGridViewComboBoxColumn lstItem)
       {
-          int platetypeCount = 0;
+          int rowCount = 0;
 
           OleDbConnection connection = new OleDbConnection();
 
@@ -1251,11 +1236,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = " select code , description , description_eng  from SYSAREX_CAR_LIC_CITIES order by code ";
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
-              platetypeCount++;
+              rowCount++;
               if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
                   lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
           }
@@ -1269,7 +1253,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
       public static void fillCarClassCodes_grid(DataGridViewComboBoxColumn lstItem)
       {
-          int platetypeCount = 0;
+          int rowCount = 0;
 
           OleDbConnection connection = new OleDbConnection();
 
@@ -1283,11 +1267,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           // column.
           excmd.CommandText = " select code , code & ' - ' & description as description  from sysarex_car_classes order by code ";
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
-              platetypeCount++;
+              rowCount++;
               if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
                   lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
           }
@@ -1336,7 +1319,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
       public static void fillCarClasses(ComboBox lstItem)
       {
-          int platetypeCount = 0;
+          int rowCount = 0;
 
           OleDbConnection connection = new OleDbConnection();
 
@@ -1348,11 +1331,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = " select code , description , description_eng  from sysarex_car_classes ";
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
-              platetypeCount++;
+              rowCount++;
               if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
                   lstItem.Items.Add(new Data() { Name =  Exlogreader["description"].ToString() + " / " +  Exlogreader["description_eng"].ToString() , Value = Exlogreader["code"].ToString() });
           }
@@ -1378,7 +1360,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
       public static void fillShipLocations(ComboBox lstItem)
       {
-          int platetypeCount = 0;
+          int rowCount = 0;
 
           OleDbConnection connection = new OleDbConnection();
 
@@ -1390,11 +1372,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = " select code , description , description_eng  from sysarex_ship_locations ";
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
-              platetypeCount++;
+              rowCount++;
               if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
                   lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
           }
@@ -1407,7 +1388,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
       public static void fillShipTypes(ComboBox lstItem)
       {
-          int platetypeCount = 0;
+          int rowCount = 0;
 
           OleDbConnection connection = new OleDbConnection();
 
@@ -1419,11 +1400,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = " select code , description , description_eng  from sysarex_ship_types ";
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
-              platetypeCount++;
+              rowCount++;
               if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
                   lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
           }
@@ -1436,7 +1416,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
       public static void fillShipPorts(ComboBox lstItem)
       {
-          int platetypeCount = 0;
+          int rowCount = 0;
 
           OleDbConnection connection = new OleDbConnection();
 
@@ -1448,11 +1428,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = " select code , description , description_eng  from sysarex_ship_ports ";
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
-              platetypeCount++;
+              rowCount++;
               if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
                   lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
           }
@@ -1480,8 +1459,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = @"select count(*) as count_ from CAR_BOOK ";
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
               carBookCount = Exlogreader["count_"].ToString();
@@ -1513,8 +1491,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
           CNIADBOperation.setCommandParam(excmd, "@PRS_JOB_CODE", "CHAR", jobCode, true, "المهنة", "Job");
    
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
               jobDesc = Exlogreader["JOB_DESC"].ToString();
@@ -1549,8 +1526,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
           CNIADBOperation.setCommandParam(excmd, "@PRS_NAT_CODE", "CHAR", natCode, true, "الجنسية", "Nationality");
      
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
               natDesc = Exlogreader["NAT_DESC"].ToString();
@@ -1586,8 +1562,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           // positional, so the single parameter still fills the only placeholder.
           CNIADBOperation.setCommandParam(excmd, "CAT_CODE", "CHAR", catCode, true, "الصنف", "Category");
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
               catDesc = Exlogreader["CAT_DESC"].ToString();
@@ -1621,8 +1596,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
           CNIADBOperation.setCommandParam(excmd, "CAT_CODE", "CHAR", catCode, true, "الصنف", "Category");
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
               catDesc = Exlogreader["CAT_DESC"].ToString();
@@ -1641,10 +1615,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
       /// <summary>
       /// Unlike the category lookups, an unknown code returns "" with no message.
       /// </summary>
-      public static string getCarPlateTypeDesc(string catCode)
+      public static string getCarPlateTypeDesc(string plateTypeCode)
       {
-          string catDesc = "";
-          if (catCode == "")
+          string plateTypeDesc = "";
+          if (plateTypeCode == "")
               return "";
 
           OleDbConnection connection = new OleDbConnection();
@@ -1657,25 +1631,24 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = @"select description  as CAT_DESC from sysarex_car_plate_types where code = @CAT_CODE ";
 
-          CNIADBOperation.setCommandParam(excmd, "CAT_CODE", "CHAR", catCode, true, "الصنف", "Category");
+          CNIADBOperation.setCommandParam(excmd, "CAT_CODE", "CHAR", plateTypeCode, true, "الصنف", "Category");
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
-              catDesc = Exlogreader["CAT_DESC"].ToString();
+              plateTypeDesc = Exlogreader["CAT_DESC"].ToString();
           }
 
           connection.Close();
 
-          return catDesc;
+          return plateTypeDesc;
 
       }
 
-      public static string getCarPlateColorDesc(string catCode)
+      public static string getCarPlateColorDesc(string plateColorCode)
       {
-          string catDesc = "";
-          if (catCode == "")
+          string plateColorDesc = "";
+          if (plateColorCode == "")
               return "";
 
           OleDbConnection connection = new OleDbConnection();
@@ -1688,24 +1661,23 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = @"select description  as CAT_DESC from sysarex_car_plate_colors where code = @CAT_CODE ";
 
-          CNIADBOperation.setCommandParam(excmd, "CAT_CODE", "CHAR", catCode, true, "الصنف", "Category");
+          CNIADBOperation.setCommandParam(excmd, "CAT_CODE", "CHAR", plateColorCode, true, "الصنف", "Category");
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
-              catDesc = Exlogreader["CAT_DESC"].ToString();
+              plateColorDesc = Exlogreader["CAT_DESC"].ToString();
           }
 
           connection.Close();
 
-          return catDesc;
+          return plateColorDesc;
 
       }
-      public static string getCarLicCityDesc(string catCode)
+      public static string getCarLicCityDesc(string licCityCode)
       {
-          string catDesc = "";
-          if (catCode == "")
+          string licCityDesc = "";
+          if (licCityCode == "")
               return "";
 
           OleDbConnection connection = new OleDbConnection();
@@ -1718,18 +1690,17 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = @"select description  as CAT_DESC from sysarex_car_lic_cities where code = @CAT_CODE ";
 
-          CNIADBOperation.setCommandParam(excmd, "CAT_CODE", "CHAR", catCode, true, "الصنف", "Category");
+          CNIADBOperation.setCommandParam(excmd, "CAT_CODE", "CHAR", licCityCode, true, "الصنف", "Category");
 
-          OleDbDataReader Exlogreader = null;
-          Exlogreader = excmd.ExecuteReader();
+          OleDbDataReader Exlogreader = excmd.ExecuteReader();
           while (Exlogreader.Read())
           {
-              catDesc = Exlogreader["CAT_DESC"].ToString();
+              licCityDesc = Exlogreader["CAT_DESC"].ToString();
           }
 
           connection.Close();
 
-          return catDesc;
+          return licCityDesc;
 
       }
 
@@ -1758,7 +1729,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
               excmd.Parameters.Add("@NAT_CODE", OleDbType.Integer).Value = Convert.ToInt64(natCode);
               
               
-              int updateRes3 = excmd.ExecuteNonQuery();
+              excmd.ExecuteNonQuery();
           }
 
           if (jobCode != "")
@@ -1771,7 +1742,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
               excmd.Parameters.Add("@CURR_DATE", OleDbType.Date).Value = DateTime.Now;
               excmd.Parameters.Add("@JOB_CODE", OleDbType.Integer).Value = Convert.ToInt64(jobCode);
 
-              int updateRes4 = excmd.ExecuteNonQuery();
+              excmd.ExecuteNonQuery();
           }
 
           connection.Close();
@@ -1791,8 +1762,6 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
       public static DateTime to_date(string dateAsString)
       {
-          IFormatProvider culture = System.Globalization.CultureInfo.InvariantCulture;
-
           // Parses with the current thread culture, so the same text can give different dates on
           // machines with different regional settings.
           return DateTime.Parse(dateAsString);
@@ -2437,7 +2406,7 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
           try
           {
-              int updateRes3 = excmd.ExecuteNonQuery();
+              excmd.ExecuteNonQuery();
           }
           catch (OleDbException err)
           {
