@@ -95,56 +95,56 @@ namespace TALRIVEX
         /// used only for strings, the precision and scale only for decimals. Unlisted types fall
         /// back to TEXT.
         /// </summary>
-        public string getDatatypeAsAccess(Type _dataTypex, int _ColumnSizex, object _NumericPrecisionx, object _NumericScalex)
+        public string getDatatypeAsAccess(Type _DataType, int _ColumnSize, object _NumericPrecision, object _NumericScale)
         {
-            string _ColumnSizexMaster="";
-            if (_ColumnSizex > 255)
+            string textType="";
+            if (_ColumnSize > 255)
             {
-                _ColumnSizexMaster = "MEMO";
+                textType = "MEMO";
             }else{
-                _ColumnSizexMaster = "text(" + _ColumnSizex.ToString() + ")";
+                textType = "text(" + _ColumnSize.ToString() + ")";
             }
-            string _dataTypexMaster="";
-            switch(_dataTypex.ToString())
+            string accessType="";
+            switch(_DataType.ToString())
             {
                 case "System.String":
-                    _dataTypexMaster = _ColumnSizexMaster;
+                    accessType = textType;
                     break;
                 case "System.Int32":
-                    _dataTypexMaster = "Long";
+                    accessType = "Long";
                     break;
                 case "System.Boolean":
-                    _dataTypexMaster = "BIT";
+                    accessType = "BIT";
                     break;
                 case "System.DateTime":
-                    _dataTypexMaster = "DateTime";
+                    accessType = "DateTime";
                     break;
                 case "System.Decimal":
-                    _dataTypexMaster = "Decimal(" + _NumericPrecisionx + "," + _NumericScalex + ")";
+                    accessType = "Decimal(" + _NumericPrecision + "," + _NumericScale + ")";
                     break;
                 case "System.Double":
-                    _dataTypexMaster = "Double";
+                    accessType = "Double";
                     break;
                 case "System.Byte[]":
-                    _dataTypexMaster = "OLEObject";
+                    accessType = "OLEObject";
                     break;
                 case "System.Single":
-                    _dataTypexMaster = "Single";
+                    accessType = "Single";
                     break;
                 case "System.Int16":
-                    _dataTypexMaster = "Integer";
+                    accessType = "Integer";
                     break;
                 case "System.Byte":
-                    _dataTypexMaster = "Byte";
+                    accessType = "Byte";
                     break;
                 case "System.Guid":
-                    _dataTypexMaster = "GUID";
+                    accessType = "GUID";
                     break;
                 default:
-                    _dataTypexMaster = "TEXT";
+                    accessType = "TEXT";
                     break;
             }
-            return _dataTypexMaster;
+            return accessType;
         }
         // 1- CAR_BOOK
 

@@ -76,7 +76,7 @@ namespace TALRIVEX
                 // "12345", the sixth key is blocked. Selected text that the key would replace
                 // still counts toward the length.
                 if (maxLength > 0)
-                    if (((TextBox)sender).Text.ToString().Length >= maxLength)
+                    if (((TextBox)sender).Text.Length >= maxLength)
                     {
                         MessageBox.Show("Field accepts only " + maxLength + " characters أقصى عدد حروف مسموح هو " + maxLength);
                         e.Handled = true;
@@ -116,7 +116,7 @@ namespace TALRIVEX
                 e.Handled = true;
             }
             if (maxLength > 0)
-                if (((TextBox)sender).Text.ToString().Length >= maxLength)
+                if (((TextBox)sender).Text.Length >= maxLength)
                 {
                     MessageBox.Show("Field accepts only " + maxLength + " characters أقصى عدد حروف مسموح هو " + maxLength);
                     e.Handled = true;
@@ -147,7 +147,7 @@ namespace TALRIVEX
                 e.Handled = true;
             }
             if (maxLength > 0)
-                if (((TextBox)sender).Text.ToString().Length >= maxLength)
+                if (((TextBox)sender).Text.Length >= maxLength)
                 {
                     MessageBox.Show("Field accepts only " + maxLength + " characters أقصى عدد حروف مسموح هو " + maxLength);
                     e.Handled = true;
@@ -456,7 +456,7 @@ namespace TALRIVEX
         /// </summary>
         public static string convertArabicString(string inputString, bool mixArabicEnglish)
         {
-            string char1 = "";
+            string printerCode = "";
 
             // Null input is not tested here; the Length read in the loop needs a non-null string.
             if (inputString == "")
@@ -468,11 +468,11 @@ namespace TALRIVEX
                 retValue = "2LA"; // regular command to switch to Arabic
             for (int i = 0; i < inputString.Length; i++)
             {
-                char1 = getCharHexMap(inputString.Substring(i, 1));
-                if (char1 == "")
+                printerCode = getCharHexMap(inputString.Substring(i, 1));
+                if (printerCode == "")
                     retValue += inputString.Substring(i, 1);
                 else
-                    retValue += char1;
+                    retValue += printerCode;
             }
             return retValue;
         }
@@ -484,11 +484,11 @@ namespace TALRIVEX
         public static bool isArabicString(string inputString, bool ignoreNumericDigits, bool showMessage)
         {
             bool retValue = true;
-            string char1 = "";
+            string printerCode = "";
             for (int i = 0; i < inputString.Length; i++)
             {
-                char1 = getCharHexMap(inputString.Substring(i, 1));
-                if (char1 == "")
+                printerCode = getCharHexMap(inputString.Substring(i, 1));
+                if (printerCode == "")
                 {
                     // A digit is let through only when ignoreNumericDigits is true. Otherwise it
                     // fails the string.
@@ -520,11 +520,11 @@ namespace TALRIVEX
         public static bool validateNonArabicString(string inputString, bool ignoreNumericDigits, bool showMessage)
         {
             bool retValue = true;
-            string char1 = "";
+            string printerCode = "";
             for (int i = 0; i < inputString.Length; i++)
             {
-                char1 = getCharHexMap(inputString.Substring(i, 1));
-                if (char1 != "")
+                printerCode = getCharHexMap(inputString.Substring(i, 1));
+                if (printerCode != "")
                 {
                     if (ignoreNumericDigits && ((inputString.Substring(i, 1) == "0")
                                 || (inputString.Substring(i, 1) == "1") || (inputString.Substring(i, 1) == "2")

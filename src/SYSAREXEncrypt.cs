@@ -11,31 +11,30 @@ namespace TALRIVEX
     {
         public static string convertStringtoHexString(string inputString)
         {
-            int num;
-            string str2 = "";
-            string input = inputString;
-            for (int i = 0; i < input.Length; i++)
+            int charCode;
+            string hexString = "";
+            for (int i = 0; i < inputString.Length; i++)
             {
-                char ch = input[i];
-                num = ch;
-                str2 = str2 + string.Format("{0:x2}", Convert.ToUInt32(num.ToString()));
+                char ch = inputString[i];
+                charCode = ch;
+                hexString = hexString + string.Format("{0:x2}", Convert.ToUInt32(charCode.ToString()));
             }
-            return str2;
+            return hexString;
         }
 
         private static byte[] convertHexStringToByteArray(string hexString)
         {
             return (from x in Enumerable.Range(0, hexString.Length)
                     where x % 2 == 0
-                    select x).Select<int, byte>(x => Convert.ToByte(hexString.Substring(x, 2), 0x10)).ToArray<byte>();
+                    select x).Select(x => Convert.ToByte(hexString.Substring(x, 2), 16)).ToArray();
         }
 
         private static string convertByteArrayToHexString(byte[] ba)
         {
             StringBuilder builder = new StringBuilder(ba.Length * 2);
-            foreach (byte num in ba)
+            foreach (byte b in ba)
             {
-                builder.AppendFormat("{0:x2}", num);
+                builder.AppendFormat("{0:x2}", b);
             }
             return builder.ToString();
         }
@@ -61,13 +60,12 @@ namespace TALRIVEX
             provider.IV = rgbIV;
             provider.Mode = CipherMode.CBC;
             provider.Padding = PaddingMode.Zeros;
-            CryptoStream stream2 = new CryptoStream(stream, provider.CreateEncryptor(), CryptoStreamMode.Write);
-            StreamWriter writer = new StreamWriter(stream2);
+            CryptoStream cryptoStream = new CryptoStream(stream, provider.CreateEncryptor(), CryptoStreamMode.Write);
+            StreamWriter writer = new StreamWriter(cryptoStream);
             writer.Write(inputString);
             writer.Flush();
-            stream2.FlushFinalBlock();
+            cryptoStream.FlushFinalBlock();
             writer.Flush();
-            new StreamReader(stream);
             return convertByteArrayToHexString(stream.ToArray()).ToUpper();
         }
 
@@ -85,13 +83,12 @@ namespace TALRIVEX
             managed.IV = rgbIV;
             managed.Mode = CipherMode.CBC;
             managed.Padding = PaddingMode.Zeros;
-            CryptoStream stream2 = new CryptoStream(stream, managed.CreateEncryptor(), CryptoStreamMode.Write);
-            StreamWriter writer = new StreamWriter(stream2);
+            CryptoStream cryptoStream = new CryptoStream(stream, managed.CreateEncryptor(), CryptoStreamMode.Write);
+            StreamWriter writer = new StreamWriter(cryptoStream);
             writer.Write(inputString);
             writer.Flush();
-            stream2.FlushFinalBlock();
+            cryptoStream.FlushFinalBlock();
             writer.Flush();
-            new StreamReader(stream);
             return convertByteArrayToHexString(stream.ToArray()).ToUpper();
         }
 
@@ -113,13 +110,13 @@ namespace TALRIVEX
             provider.Mode = CipherMode.CBC;
             provider.Padding = PaddingMode.Zeros;
             MemoryStream stream = new MemoryStream();
-            CryptoStream stream2 = new CryptoStream(stream, provider.CreateEncryptor(), CryptoStreamMode.Write);
-            StreamWriter writer = new StreamWriter(stream2, Encoding.Default);
+            CryptoStream cryptoStream = new CryptoStream(stream, provider.CreateEncryptor(), CryptoStreamMode.Write);
+            StreamWriter writer = new StreamWriter(cryptoStream, Encoding.Default);
             MessageBox.Show("44  adjustedInputString = " + str);
-            stream2.Write(convertHexStringToByteArray(str), 0, str.Length / 2);
+            cryptoStream.Write(convertHexStringToByteArray(str), 0, str.Length / 2);
             MessageBox.Show("55 HEX String of  convertHexStringToByteArray ( adjustedInputString ) = " + convertByteArrayToHexString(convertHexStringToByteArray(str)));
             writer.Flush();
-            stream2.FlushFinalBlock();
+            cryptoStream.FlushFinalBlock();
             writer.Flush();
             byte[] buffer = stream.ToArray();
             str = convertByteArrayToHexString(buffer);

@@ -90,11 +90,10 @@ namespace TALRIVEX
         public string convertStringtoHexString(string inputString)
         {
             String retVAL = "";
-            String randomString = inputString;
 
-            for (int i = 0; i < randomString.Length; i++)
+            for (int i = 0; i < inputString.Length; i++)
             {
-                Char unicode = randomString[i];
+                Char unicode = inputString[i];
                 int value = (int)unicode;
 
                 retVAL = retVAL + string.Format("{0:x2}", Convert.ToUInt32(value.ToString()));
@@ -131,7 +130,7 @@ namespace TALRIVEX
             tdes.Mode = CipherMode.CBC;
             tdes.Padding = PaddingMode.Zeros;
 
-            string VARE = "";
+            string encryptedHex = "";
 
             using (var ms = new MemoryStream())
             {
@@ -141,11 +140,11 @@ namespace TALRIVEX
                     cs.FlushFinalBlock();
 
 
-                    VARE = convertByteArrayToHexString(ms.ToArray());
+                    encryptedHex = convertByteArrayToHexString(ms.ToArray());
                 }
             }
 
-            return VARE;
+            return encryptedHex;
         }
     }
 }
