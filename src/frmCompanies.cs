@@ -36,8 +36,7 @@ namespace TALRIVEX
                 " comp_no_6 , comp_name_a_6 , comp_name_e_6 , comp_fin_no_6   " +
                 " from sysarex_companies where id = 1 ";
 
-            OleDbDataReader dr = null;
-            dr = comm1.ExecuteReader();
+            OleDbDataReader dr = comm1.ExecuteReader();
 
             // Only the row with id = 1 is used. If that row is missing, the loop never runs and
             // every box stays empty. If more than one row matches, the last one read fills the

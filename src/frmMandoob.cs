@@ -58,8 +58,7 @@ namespace TALRIVEX
             // Only the row with id = 1 is read. If that row is missing, the loop never runs and
             // every box stays empty.
             oleDbCommand.CommandText = "select  perm_no_1 , name_a_1 , name_e_1 ,         perm_no_2 , name_a_2 , name_e_2 ,         perm_no_3 , name_a_3 , name_e_3 ,         perm_no_4 , name_a_4 , name_e_4 ,         perm_no_5 , name_a_5 , name_e_5 ,         perm_no_6 , name_a_6 , name_e_6    from sysarex_mandoob where id = 1 ";
-            OleDbDataReader oleDbDataReader = null;
-            oleDbDataReader = oleDbCommand.ExecuteReader();
+            OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader();
             while (oleDbDataReader.Read())
             {
                 // ToString on a DBNull column gives an empty string, so a null name shows as a
