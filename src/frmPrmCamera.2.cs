@@ -198,12 +198,12 @@ namespace TALRIVEX
                 long newID;
                 // The next record number is one above the current highest id, so a highest id of
                 // 57 gives 58.
-                string s = CNIADBOperation.getSelectResult("select max(id) from sysarex_perm ");
+                string maxid = CNIADBOperation.getSelectResult("select max(id) from sysarex_perm ");
                 // An empty result is taken as an empty table, so numbering starts at 1.
-                if (s == "")
+                if (maxid == "")
                     newID = Convert.ToInt64("1");
                 else
-                    newID = Convert.ToInt64(s) + 1;
+                    newID = Convert.ToInt64(maxid) + 1;
 
                 // assign  DB Key 
                 txtDBID_PK.Text = newID.ToString();
@@ -264,7 +264,7 @@ namespace TALRIVEX
 
             // Both lookups stop before a connection is opened when their key box is empty or
             // chkUseDBforRetrieve is unchecked. Any other usingItem value gets past these checks,
-            // finds s empty below, and returns after closing the connection.
+            // finds maxid empty below, and returns after closing the connection.
             if (usingItem == "UN_NO" )
                 if (txtPrsUnifiedNo.Text == "" || (!chkUseDBforRetrieve.Checked)) 
                     return;
@@ -273,30 +273,29 @@ namespace TALRIVEX
                 return;
             
             //  Build connection 
-            OleDbConnection l_con;
-            l_con = new OleDbConnection();
+            OleDbConnection l_con = new OleDbConnection();
             l_con.ConnectionString = CNIADBOperation.getDBConnectSting();
             l_con.Open();
             OleDbCommand cmd = new OleDbCommand();
             cmd.Connection = l_con;
 
 
-            string s = "";
+            string maxid = "";
             // The highest id for the key is taken as the applicant's latest application. Single
             // quotes are doubled so the typed value stays inside the SQL string literal.
             if (usingItem == "UN_NO")
-                s = CNIADBOperation.getSelectResult("select max (id) from sysarex_perm where prs_un_no = '" + txtPrsUnifiedNo.Text.ToString().Replace("'", "''") + "'");
+                maxid = CNIADBOperation.getSelectResult("select max (id) from sysarex_perm where prs_un_no = '" + txtPrsUnifiedNo.Text.ToString().Replace("'", "''") + "'");
             else if (usingItem == "PRM_NO")
-                s = CNIADBOperation.getSelectResult("select max (id) from sysarex_perm where TO_BE_RENEW_NO = '" + txtPrmNo.Text.ToString().Replace("'", "''") + "'");
+                maxid = CNIADBOperation.getSelectResult("select max (id) from sysarex_perm where TO_BE_RENEW_NO = '" + txtPrmNo.Text.ToString().Replace("'", "''") + "'");
 
             // When there is no stored application, the form is left untouched.
-            if (s == "") // if not found get out
+            if (maxid == "") // if not found get out
             {
                 l_con.Close();
                 return;
             }
             
-            // s comes from max(id), so only one record can match this query.
+            // maxid comes from max(id), so only one record can match this query.
             cmd.CommandText =
                     " select  " +
                     //        SQL Columns  
@@ -374,11 +373,9 @@ namespace TALRIVEX
                     "  AREA_NO_4         , " +
                     "  AREA_NO_5              , " +
                     "  AREA_NO_6  " +
-                    "from sysarex_perm where id = " + s; 
+                    "from sysarex_perm where id = " + maxid; 
                    
-            OleDbDataReader reader = null;
-
-            reader = cmd.ExecuteReader();
+            OleDbDataReader reader = cmd.ExecuteReader();
             // Read() is evaluated first, so the question is asked only when a row exists. The
             // query matches a single id, so at most one row comes back. Answering No leaves every
             // field as it was.

@@ -182,8 +182,8 @@ namespace TALRIVEX
                 Int64 currTransID;
                 // The next key is the current highest id plus one. For example, a max of 41 gives
                 // 42, and an empty table (empty result) gives 1.
-                string x = CNIADBOperation.getSelectResult(" select max(id) from sysarex_perm ");
-                if (x == "") currTransID = Convert.ToInt64("1"); else currTransID = Convert.ToInt64(x) + 1;
+                string maxid = CNIADBOperation.getSelectResult(" select max(id) from sysarex_perm ");
+                if (maxid == "") currTransID = Convert.ToInt64("1"); else currTransID = Convert.ToInt64(maxid) + 1;
 
                 //Set Smart Form ID as the Key
                 txtDBID_PK.Text = currTransID.ToString();
@@ -248,99 +248,96 @@ namespace TALRIVEX
             OleDbCommand oleCmmd = new OleDbCommand();
             oleCmmd.Connection = oleConn;
             //Execute Select SQL
-            string r = "";
+            string maxid = "";
             // Quotes are doubled so the typed value stays a single SQL string literal. max(id)
             // picks the latest request for that key.
             if (usingItem == "UN_NO")
-                r = CNIADBOperation.getSelectResult("select max (id) from sysarex_perm where prs_un_no = '" + txtPrsUnifiedNo.Text.ToString().Replace("'", "''") + "'");
+                maxid = CNIADBOperation.getSelectResult("select max (id) from sysarex_perm where prs_un_no = '" + txtPrsUnifiedNo.Text.ToString().Replace("'", "''") + "'");
             else 
                 if (usingItem == "PRM_NO")
-                r = CNIADBOperation.getSelectResult("select max (id) from sysarex_perm where TO_BE_RENEW_NO = '" + txtPrmNo.Text.ToString().Replace("'", "''") + "'");
+                maxid = CNIADBOperation.getSelectResult("select max (id) from sysarex_perm where TO_BE_RENEW_NO = '" + txtPrmNo.Text.ToString().Replace("'", "''") + "'");
             else
                 if (usingItem == "CAR_NO")
-                    r = CNIADBOperation.getSelectResult("select max (id) from sysarex_perm where CAR_NO = '" + txtCarNo.Text.ToString().Replace("'", "''") + "'");
+                    maxid = CNIADBOperation.getSelectResult("select max (id) from sysarex_perm where CAR_NO = '" + txtCarNo.Text.ToString().Replace("'", "''") + "'");
             // An empty result means no stored request matches. The connection is closed and the
             // form is left untouched.
-            if (r == "")
+            if (maxid == "")
             {
                 oleConn.Close();
                 return;
             }
-            // r comes from max(id), so it is a single numeric id and the query returns at most one
+            // maxid comes from max(id), so it is a single numeric id and the query returns at most one
             // row.
-            oleCmmd.CommandText = " select    TYPE_CODE       , TRANS_CODE            , TO_BE_RENEW_NO        , EST_CODE          , MANDOOB_PERM_NO        , PRS_UN_NO         , REMARKS         , PRS_MOBILE            , PRS_NAME_A            , PRS_NAT_CODE      , PRS_JOB_CODE           , PRS_RELIGION_CODE , PRS_BIRTH_DATE  , OTHER_PRM_NO          , OTHER_PRM_EXP_DATE  , PRS_PASSPORT_NO , PRS_PASSPORT_END_DATE , PRS_RESIDENCE_NO  , PRS_RESIDENCE_END_DATE , CAR_CORRES_NO , CAR_CORRES_EXP_DATE  , CONT_TYPE_1     , CONT_NO_1             , CONT_AUTH_NAME_1      , CONT_START_DATE_1 , CONT_END_DATE_1         , CONT_TYPE_2     , CONT_NO_2             , CONT_AUTH_NAME_2      , CONT_START_DATE_2 , CONT_END_DATE_2         , CONT_TYPE_3     , CONT_NO_3             , CONT_AUTH_NAME_3      , CONT_START_DATE_3 , CONT_END_DATE_3         , CONT_TYPE_4     , CONT_NO_4             , CONT_AUTH_NAME_4      , CONT_START_DATE_4 , CONT_END_DATE_4         , CONT_TYPE_5     , CONT_NO_5             , CONT_AUTH_NAME_5      , CONT_START_DATE_5 , CONT_END_DATE_5         , CONT_TYPE_6     , CONT_NO_6             , CONT_AUTH_NAME_6      , CONT_START_DATE_6 , CONT_END_DATE_6         , CAR_PLATE_TYPE_CODE, CAR_PLATE_TYPE_DESC, CAR_PLATE_COLOR_CODE  , CAR_PLATE_COLOR_DESC  , CAR_NO          , CAR_LIC_CITY_CODE     , CAR_LIC_CITY_DESC     , CAR_OWNER_NAME        , CAR_LIC_EXP_DATE, CAR_NAT_CODE          , CAR_NAT_DESC          , CAR_CLASS_CODE        , CAR_CLASS_DESC  , CAR_COLOR_DESC        , CAR_TYPE              ,CAR_ENGINE_NO          , CAR_CHASSES_NO  , CAR_WITH_DRIVER_FLAG     , AREA_1          , AREA_2                , AREA_3                , AREA_4            , AREA_5                 , AREA_6  , AREA_NO_1       , AREA_NO_2             , AREA_NO_3             , AREA_NO_4         , AREA_NO_5              , AREA_NO_6  from sysarex_perm where id = " + r;
-            OleDbDataReader plyrs = null;
-            plyrs = oleCmmd.ExecuteReader();
+            oleCmmd.CommandText = " select    TYPE_CODE       , TRANS_CODE            , TO_BE_RENEW_NO        , EST_CODE          , MANDOOB_PERM_NO        , PRS_UN_NO         , REMARKS         , PRS_MOBILE            , PRS_NAME_A            , PRS_NAT_CODE      , PRS_JOB_CODE           , PRS_RELIGION_CODE , PRS_BIRTH_DATE  , OTHER_PRM_NO          , OTHER_PRM_EXP_DATE  , PRS_PASSPORT_NO , PRS_PASSPORT_END_DATE , PRS_RESIDENCE_NO  , PRS_RESIDENCE_END_DATE , CAR_CORRES_NO , CAR_CORRES_EXP_DATE  , CONT_TYPE_1     , CONT_NO_1             , CONT_AUTH_NAME_1      , CONT_START_DATE_1 , CONT_END_DATE_1         , CONT_TYPE_2     , CONT_NO_2             , CONT_AUTH_NAME_2      , CONT_START_DATE_2 , CONT_END_DATE_2         , CONT_TYPE_3     , CONT_NO_3             , CONT_AUTH_NAME_3      , CONT_START_DATE_3 , CONT_END_DATE_3         , CONT_TYPE_4     , CONT_NO_4             , CONT_AUTH_NAME_4      , CONT_START_DATE_4 , CONT_END_DATE_4         , CONT_TYPE_5     , CONT_NO_5             , CONT_AUTH_NAME_5      , CONT_START_DATE_5 , CONT_END_DATE_5         , CONT_TYPE_6     , CONT_NO_6             , CONT_AUTH_NAME_6      , CONT_START_DATE_6 , CONT_END_DATE_6         , CAR_PLATE_TYPE_CODE, CAR_PLATE_TYPE_DESC, CAR_PLATE_COLOR_CODE  , CAR_PLATE_COLOR_DESC  , CAR_NO          , CAR_LIC_CITY_CODE     , CAR_LIC_CITY_DESC     , CAR_OWNER_NAME        , CAR_LIC_EXP_DATE, CAR_NAT_CODE          , CAR_NAT_DESC          , CAR_CLASS_CODE        , CAR_CLASS_DESC  , CAR_COLOR_DESC        , CAR_TYPE              ,CAR_ENGINE_NO          , CAR_CHASSES_NO  , CAR_WITH_DRIVER_FLAG     , AREA_1          , AREA_2                , AREA_3                , AREA_4            , AREA_5                 , AREA_6  , AREA_NO_1       , AREA_NO_2             , AREA_NO_3             , AREA_NO_4         , AREA_NO_5              , AREA_NO_6  from sysarex_perm where id = " + maxid;
+            OleDbDataReader reader = oleCmmd.ExecuteReader();
 
             // The user is asked before anything is overwritten. Answering No leaves every field as
             // typed.
-            while (plyrs.Read() && DialogResult.Yes == MessageBox.Show("سيتم إسترجاع حقول الشاشة حسب آخر قيمة مدخلة - هل تريد الإستمرار ؟", "Auto Fill / إسترجاع آلي", MessageBoxButtons.YesNo))
+            while (reader.Read() && DialogResult.Yes == MessageBox.Show("سيتم إسترجاع حقول الشاشة حسب آخر قيمة مدخلة - هل تريد الإستمرار ؟", "Auto Fill / إسترجاع آلي", MessageBoxButtons.YesNo))
             {
                 // A permit number lookup fills only the vehicle fields. Person, contract and
                 // location fields are refilled only for unified number or plate lookups.
                 if (usingItem == "UN_NO" || usingItem == "CAR_NO")
                 {
-                    txtPrmNo.Text = plyrs["TO_BE_RENEW_NO"].ToString();
-                    txtPrsUnifiedNo.Text = plyrs["PRS_UN_NO"].ToString();
-                    txtRemarks.Text = plyrs["REMARKS"].ToString();
-                    txtPrsMobileNo.Text = plyrs["PRS_MOBILE"].ToString();
-                    txtPrsName.Text = plyrs["PRS_NAME_A"].ToString();
-                    txtPrsNationalityCode.Text = plyrs["PRS_NAT_CODE"].ToString();
+                    txtPrmNo.Text = reader["TO_BE_RENEW_NO"].ToString();
+                    txtPrsUnifiedNo.Text = reader["PRS_UN_NO"].ToString();
+                    txtRemarks.Text = reader["REMARKS"].ToString();
+                    txtPrsMobileNo.Text = reader["PRS_MOBILE"].ToString();
+                    txtPrsName.Text = reader["PRS_NAME_A"].ToString();
+                    txtPrsNationalityCode.Text = reader["PRS_NAT_CODE"].ToString();
                     // The nationality description is looked up again from the code, not read from
                     // the stored row.
                     txtPrsNationalityDesc.Text = CNIADBOperation.getNatDesc(txtPrsNationalityCode.Text);
-                    txtPrsJobCode.Text = plyrs["PRS_JOB_CODE"].ToString();
+                    txtPrsJobCode.Text = reader["PRS_JOB_CODE"].ToString();
                     // The job description is likewise recomputed from the code.
                     txtPrsJobDesc.Text = CNIADBOperation.getJobDesc(txtPrsJobCode.Text);
-                    CNIADBOperation.setComboBoxByValue(lstPrsRelgCode, plyrs["PRS_RELIGION_CODE"].ToString());
-                    dtPrsBirthDate.Text = string.Format("{0:d}", plyrs["PRS_BIRTH_DATE"]);
-                    txtPrsPrmNo.Text = plyrs["OTHER_PRM_NO"].ToString();
-                    txtPrsPrmEndDate.Text = string.Format("{0:d}", plyrs["OTHER_PRM_EXP_DATE"]);
-                    txtPrsPassportNo.Text = plyrs["PRS_PASSPORT_NO"].ToString();
-                    dtPrsPassportExpDate.Text = string.Format("{0:d}", plyrs["PRS_PASSPORT_END_DATE"]);
-                    txtPrsResidenceNo.Text = plyrs["PRS_RESIDENCE_NO"].ToString();
-                    dtPrsResidencyExpDate.Text = string.Format("{0:d}", plyrs["PRS_RESIDENCE_END_DATE"]);
-                    carCorresNo.Text = plyrs["CAR_CORRES_NO"].ToString();
-                    carCorresExpDate.Text = string.Format("{0:d}", plyrs["CAR_CORRES_EXP_DATE"]);
+                    CNIADBOperation.setComboBoxByValue(lstPrsRelgCode, reader["PRS_RELIGION_CODE"].ToString());
+                    dtPrsBirthDate.Text = string.Format("{0:d}", reader["PRS_BIRTH_DATE"]);
+                    txtPrsPrmNo.Text = reader["OTHER_PRM_NO"].ToString();
+                    txtPrsPrmEndDate.Text = string.Format("{0:d}", reader["OTHER_PRM_EXP_DATE"]);
+                    txtPrsPassportNo.Text = reader["PRS_PASSPORT_NO"].ToString();
+                    dtPrsPassportExpDate.Text = string.Format("{0:d}", reader["PRS_PASSPORT_END_DATE"]);
+                    txtPrsResidenceNo.Text = reader["PRS_RESIDENCE_NO"].ToString();
+                    dtPrsResidencyExpDate.Text = string.Format("{0:d}", reader["PRS_RESIDENCE_END_DATE"]);
+                    carCorresNo.Text = reader["CAR_CORRES_NO"].ToString();
+                    carCorresExpDate.Text = string.Format("{0:d}", reader["CAR_CORRES_EXP_DATE"]);
                     // All six contract and location slots are overwritten, so stored empty values
                     // clear what the user had typed.
-                    txtcontractNo1.Text = plyrs["CONT_NO_1"].ToString();
-                    txtcontractNo2.Text = plyrs["CONT_NO_2"].ToString();
-                    txtcontractNo3.Text = plyrs["CONT_NO_3"].ToString();
-                    txtcontractNo4.Text = plyrs["CONT_NO_4"].ToString();
-                    txtcontractNo5.Text = plyrs["CONT_NO_5"].ToString();
-                    txtcontractNo6.Text = plyrs["CONT_NO_6"].ToString();
-                    txtLocation1.Text = plyrs["AREA_1"].ToString();
-                    txtLocation2.Text = plyrs["AREA_2"].ToString();
-                    txtLocation3.Text = plyrs["AREA_3"].ToString();
-                    txtLocation4.Text = plyrs["AREA_4"].ToString();
-                    txtLocation5.Text = plyrs["AREA_5"].ToString();
-                    txtLocation6.Text = plyrs["AREA_6"].ToString();
-                    txtLocationNo1.Text = plyrs["AREA_NO_1"].ToString();
-                    txtLocationNo2.Text = plyrs["AREA_NO_2"].ToString();
-                    txtLocationNo3.Text = plyrs["AREA_NO_3"].ToString();
-                    txtLocationNo4.Text = plyrs["AREA_NO_4"].ToString();
-                    txtLocationNo5.Text = plyrs["AREA_NO_5"].ToString();
-                    txtLocationNo6.Text = plyrs["AREA_NO_6"].ToString();
+                    txtcontractNo1.Text = reader["CONT_NO_1"].ToString();
+                    txtcontractNo2.Text = reader["CONT_NO_2"].ToString();
+                    txtcontractNo3.Text = reader["CONT_NO_3"].ToString();
+                    txtcontractNo4.Text = reader["CONT_NO_4"].ToString();
+                    txtcontractNo5.Text = reader["CONT_NO_5"].ToString();
+                    txtcontractNo6.Text = reader["CONT_NO_6"].ToString();
+                    txtLocation1.Text = reader["AREA_1"].ToString();
+                    txtLocation2.Text = reader["AREA_2"].ToString();
+                    txtLocation3.Text = reader["AREA_3"].ToString();
+                    txtLocation4.Text = reader["AREA_4"].ToString();
+                    txtLocation5.Text = reader["AREA_5"].ToString();
+                    txtLocation6.Text = reader["AREA_6"].ToString();
+                    txtLocationNo1.Text = reader["AREA_NO_1"].ToString();
+                    txtLocationNo2.Text = reader["AREA_NO_2"].ToString();
+                    txtLocationNo3.Text = reader["AREA_NO_3"].ToString();
+                    txtLocationNo4.Text = reader["AREA_NO_4"].ToString();
+                    txtLocationNo5.Text = reader["AREA_NO_5"].ToString();
+                    txtLocationNo6.Text = reader["AREA_NO_6"].ToString();
                 }
-                CNIADBOperation.setComboBoxByValue(lstCarPlateTypeCode, plyrs["CAR_PLATE_TYPE_CODE"].ToString());
-                CNIADBOperation.setComboBoxByValue(lstCarPlateColorCode, plyrs["CAR_PLATE_COLOR_CODE"].ToString());
-                txtCarNo.Text = plyrs["CAR_NO"].ToString();
-                CNIADBOperation.setComboBoxByValue(lstCarLicCityCode, plyrs["CAR_LIC_CITY_CODE"].ToString());
-                txtCarOwnerName.Text = plyrs["CAR_OWNER_NAME"].ToString();
-                dtCarLicExpDate.Text = string.Format("{0:d}", plyrs["CAR_LIC_EXP_DATE"]);
-                txtCarNatCode.Text = plyrs["CAR_NAT_CODE"].ToString();
-                txtCarNatCode.ToString();
+                CNIADBOperation.setComboBoxByValue(lstCarPlateTypeCode, reader["CAR_PLATE_TYPE_CODE"].ToString());
+                CNIADBOperation.setComboBoxByValue(lstCarPlateColorCode, reader["CAR_PLATE_COLOR_CODE"].ToString());
+                txtCarNo.Text = reader["CAR_NO"].ToString();
+                CNIADBOperation.setComboBoxByValue(lstCarLicCityCode, reader["CAR_LIC_CITY_CODE"].ToString());
+                txtCarOwnerName.Text = reader["CAR_OWNER_NAME"].ToString();
+                dtCarLicExpDate.Text = string.Format("{0:d}", reader["CAR_LIC_EXP_DATE"]);
+                txtCarNatCode.Text = reader["CAR_NAT_CODE"].ToString();
                 // The vehicle nationality description is taken from the stored row, unlike the
                 // person's, which is looked up.
-                txtCarNatDesc.Text = plyrs["CAR_NAT_DESC"].ToString();
-                txtCarNatDesc.ToString();
-                txtCarClassCode.Text = plyrs["CAR_CLASS_CODE"].ToString();
-                txtCarClassDesc.Text = plyrs["CAR_CLASS_DESC"].ToString();
-                txtCarColor.Text = plyrs["CAR_COLOR_DESC"].ToString();
-                txtcarType.Text = plyrs["CAR_TYPE"].ToString();
-                txtCarEngineNo.Text = plyrs["CAR_ENGINE_NO"].ToString();
-                txtCarChassesNo.Text = plyrs["CAR_CHASSES_NO"].ToString();
+                txtCarNatDesc.Text = reader["CAR_NAT_DESC"].ToString();
+                txtCarClassCode.Text = reader["CAR_CLASS_CODE"].ToString();
+                txtCarClassDesc.Text = reader["CAR_CLASS_DESC"].ToString();
+                txtCarColor.Text = reader["CAR_COLOR_DESC"].ToString();
+                txtcarType.Text = reader["CAR_TYPE"].ToString();
+                txtCarEngineNo.Text = reader["CAR_ENGINE_NO"].ToString();
+                txtCarChassesNo.Text = reader["CAR_CHASSES_NO"].ToString();
             }
 
             // This close runs after the read loop, whichever way the prompt was answered.

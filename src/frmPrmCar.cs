@@ -406,32 +406,32 @@ namespace TALRIVEX
             // getSmallBarcodeData sees the finished row. The barcode image is made from the
             // encrypted text, while BARCODE_TEXT_SMALL keeps the plain text, so the stored text
             // does not match what the image encodes.
-            string s = CNIADBOperation.getSmallBarcodeData(nRow);
+            string barcodeData = CNIADBOperation.getSmallBarcodeData(nRow);
 
             // This replaces the field created at declaration, so after this method the field holds
             // the barcode for this row and not the empty default.
-            bcSmall_Var = SYSAREXCommon.getBarCodefromString(SYSAREXEncrypt.encrypt(s, false));
+            bcSmall_Var = SYSAREXCommon.getBarCodefromString(SYSAREXEncrypt.encrypt(barcodeData, false));
             // The two zeros are passed straight to getBarcodeAsByteArray, and all three barcodes
             // use the same values.
             nRow.BARCODE_SMALL = SYSAREXCommon.getBarcodeAsByteArray(bcSmall_Var, 0, 0);
-            nRow.BARCODE_TEXT_SMALL = s;
+            nRow.BARCODE_TEXT_SMALL = barcodeData;
  
             // The big and full barcodes encode their text without encryption, unlike the small
             // one.
-            s = CNIADBOperation.getBigBarcodeData(nRow);
+            barcodeData = CNIADBOperation.getBigBarcodeData(nRow);
       
             // getBigBarcodeData reads from nRow, which already holds BARCODE_SMALL and
             // BARCODE_TEXT_SMALL at this point, so moving this block above the small barcode would
             // change what it can read.
-            bcBig_Var = SYSAREXCommon.getBarCodefromString(s);
+            bcBig_Var = SYSAREXCommon.getBarCodefromString(barcodeData);
             nRow.BARCODE_BIG = SYSAREXCommon.getBarcodeAsByteArray(bcBig_Var, 0, 0);
-            nRow.BARCODE_TEXT_BIG = s;
+            nRow.BARCODE_TEXT_BIG = barcodeData;
 
             // The full barcode is built last and can read both earlier barcode columns from the
             // row. Unlike the others, no BARCODE_TEXT column is set for it.
-            s = CNIADBOperation.getFullBarcodeData(nRow);
+            barcodeData = CNIADBOperation.getFullBarcodeData(nRow);
          
-            bcFull_Var = SYSAREXCommon.getBarCodefromString(s);
+            bcFull_Var = SYSAREXCommon.getBarCodefromString(barcodeData);
             nRow.BARCODE = SYSAREXCommon.getBarcodeAsByteArray(bcFull_Var, 0, 0);
       
 

@@ -263,12 +263,12 @@ namespace TALRIVEX
                 long newSN;
                 // The new id is the current highest id plus one, for example 41 becomes 42. The
                 // row count is not used, so gaps left by deleted rows stay as gaps.
-                string firstvalue = CNIADBOperation.getSelectResult("select max(id) from sysarex_perm ");
+                string maxid = CNIADBOperation.getSelectResult("select max(id) from sysarex_perm ");
                 // An empty result means the table has no rows yet, so numbering starts at 1.
-                if (firstvalue == "")  // no first record  
+                if (maxid == "")  // no first record  
                     newSN = Convert.ToInt64("1");
                 else
-                    newSN = Convert.ToInt64(firstvalue) + 1;
+                    newSN = Convert.ToInt64(maxid) + 1;
 
                 // The id is written to the form before the form number is built, so both show the
                 // same number.
@@ -318,7 +318,7 @@ namespace TALRIVEX
 
 
             // The same guard applies to a lookup by ship number. Any other usingItem value skips
-            // both guards and reaches the query with an empty firstvalue.
+            // both guards and reaches the query with an empty maxid.
             if (usingItem == "SHIP_NO")
                 if ((txtShipNumber.Text == "") || (!chkUseDBforRetrieve.Checked))
                     return;
@@ -336,19 +336,19 @@ namespace TALRIVEX
             OleDbCommand cmd = new OleDbCommand();
             cmd.Connection = cnn;
 
-            string firstvalue = "";
+            string maxid = "";
             
             // Quotes are doubled so that a value containing an apostrophe stays a single string
             // literal. The highest id is taken as the latest saved record.
             if (usingItem == "PRM_NO")
-                firstvalue = CNIADBOperation.getSelectResult("select max (id) from sysarex_perm where TO_BE_RENEW_NO = '" + txtPrmNo.Text.ToString().Replace("'", "''") + "'");
+                maxid = CNIADBOperation.getSelectResult("select max (id) from sysarex_perm where TO_BE_RENEW_NO = '" + txtPrmNo.Text.ToString().Replace("'", "''") + "'");
             else if (usingItem == "SHIP_NO")
-                firstvalue = CNIADBOperation.getSelectResult("select max (id) from sysarex_perm where SHIP_NO = '" + txtShipNumber.Text.ToString().Replace("'", "''") + "'");
+                maxid = CNIADBOperation.getSelectResult("select max (id) from sysarex_perm where SHIP_NO = '" + txtShipNumber.Text.ToString().Replace("'", "''") + "'");
 
 
             // No earlier record matches, so the connection opened above is closed before
             // returning.
-            if (firstvalue == "")
+            if (maxid == "")
             {
                 cnn.Close();
                 return;
@@ -452,13 +452,9 @@ namespace TALRIVEX
                                             from sysarex_perm where type_code = 5 and id = ?";
             // OLE DB binds parameters by position, so this value fills the single "?" in the
             // query.
-            cmd.Parameters.AddWithValue("?", firstvalue);
+            cmd.Parameters.AddWithValue("?", maxid);
 
-            OleDbDataReader rsdr = null;
-
-
-
-            rsdr = cmd.ExecuteReader();
+            OleDbDataReader rsdr = cmd.ExecuteReader();
 
             // The id is unique, so at most one row is read. The user confirms first, and answering
             // No leaves every field unchanged.
@@ -474,7 +470,7 @@ namespace TALRIVEX
 
 
 
-                // These two lines use the nationality code already on screen. Lines 440 and 441
+                // These two lines use the nationality code already on screen. The SHIP_NAT lines below
                 // then replace both fields with the stored values, so the record is what remains.
                 txtShipNatCode.Text = txtShipNatCode.Text;
                 txtShipNatDesc.Text = CNIADBOperation.getNatDesc(txtShipNatCode.Text);

@@ -241,9 +241,9 @@ namespace TALRIVEX
         }
         private DataSet_Perm getDataSetfromFormItems(Boolean insertFlag)
         {
-            DataSet_Perm DataSet_Perm_Output = new DataSet_Perm();
-            DataSet_Perm.SYSAREX_PERMDataTable DataSet_Perm_tempTableRow = DataSet_Perm_Output.SYSAREX_PERM;
-            DataSet_Perm.SYSAREX_PERMRow Add_Row_Var = DataSet_Perm_Output.SYSAREX_PERM.NewSYSAREX_PERMRow();
+            DataSet_Perm myDs = new DataSet_Perm();
+            DataSet_Perm.SYSAREX_PERMDataTable myTable = myDs.SYSAREX_PERM;
+            DataSet_Perm.SYSAREX_PERMRow Add_Row_Var = myDs.SYSAREX_PERM.NewSYSAREX_PERMRow();
 
             // Each int.Parse on a combo value throws when nothing is selected. Clearing the form
             // sets these combos to "", so building the dataset straight after a clear fails here
@@ -362,44 +362,44 @@ namespace TALRIVEX
             // int.Parse throws FormatException when the hidden ID box is empty or not numeric, and
             // nothing is saved in that case.
             Add_Row_Var.ID = int.Parse(this.txtDBID_PK.Text.ToString());
-            Add_Row_Var.APP_ID = this.txtAppFormId.Text.ToString(); ;
+            Add_Row_Var.APP_ID = this.txtAppFormId.Text.ToString();
             //*** SMALL BC
-            string barCodeData_Var = CNIADBOperation.getSmallBarcodeData(Add_Row_Var);
+            string barcodeData = CNIADBOperation.getSmallBarcodeData(Add_Row_Var);
             // The small barcode encodes the encrypted payload, but BARCODE_TEXT_SMALL stores the
             // plain text from before encryption, so the stored text and the printed symbol do not
             // match byte for byte.
-            bcSmall_Var = SYSAREXCommon.getBarCodefromString(SYSAREXEncrypt.encrypt(barCodeData_Var, false));
+            bcSmall_Var = SYSAREXCommon.getBarCodefromString(SYSAREXEncrypt.encrypt(barcodeData, false));
             // The two zero arguments are passed through unchanged to getBarcodeAsByteArray, and
             // all three barcodes use the same values.
             Add_Row_Var.BARCODE_SMALL = SYSAREXCommon.getBarcodeAsByteArray(bcSmall_Var, 0, 0);
-            Add_Row_Var.BARCODE_TEXT_SMALL = barCodeData_Var;
+            Add_Row_Var.BARCODE_TEXT_SMALL = barcodeData;
             //*** BIG BC
-            barCodeData_Var = CNIADBOperation.getBigBarcodeData(Add_Row_Var);
-            bcBig_Var = SYSAREXCommon.getBarCodefromString(barCodeData_Var);
+            barcodeData = CNIADBOperation.getBigBarcodeData(Add_Row_Var);
+            bcBig_Var = SYSAREXCommon.getBarCodefromString(barcodeData);
             Add_Row_Var.BARCODE_BIG = SYSAREXCommon.getBarcodeAsByteArray(bcBig_Var, 0, 0);
-            Add_Row_Var.BARCODE_TEXT_BIG = barCodeData_Var;
+            Add_Row_Var.BARCODE_TEXT_BIG = barcodeData;
             
             //*** FULL BC
-            barCodeData_Var = CNIADBOperation.getFullBarcodeData(Add_Row_Var);            
-            bcFull_Var = SYSAREXCommon.getBarCodefromString(barCodeData_Var);
+            barcodeData = CNIADBOperation.getFullBarcodeData(Add_Row_Var);            
+            bcFull_Var = SYSAREXCommon.getBarCodefromString(barcodeData);
             Add_Row_Var.BARCODE = SYSAREXCommon.getBarcodeAsByteArray(bcFull_Var, 0, 0);
             
             // The row must be added to the table before Update, because the adapter only writes
             // rows in the table that are marked as added.
-            DataSet_Perm_tempTableRow.AddSYSAREX_PERMRow(Add_Row_Var);
+            myTable.AddSYSAREX_PERMRow(Add_Row_Var);
             // Only a true insertFlag touches the database. With false the caller gets a filled,
             // unsaved dataset with freshly built barcodes, and the barcode fields of the form are
             // still replaced.
             if (insertFlag)
             {
-                TALRIVEX.DataSet_PermTableAdapters.SYSAREX_PERMTableAdapter LocalDataSet_PermTableAdapters = new TALRIVEX.DataSet_PermTableAdapters.SYSAREX_PERMTableAdapter();
-                LocalDataSet_PermTableAdapters.Update(DataSet_Perm_Output);
+                TALRIVEX.DataSet_PermTableAdapters.SYSAREX_PERMTableAdapter tableAdapter = new TALRIVEX.DataSet_PermTableAdapters.SYSAREX_PERMTableAdapter();
+                tableAdapter.Update(myDs);
                 // AcceptChanges marks the row as unchanged after a successful save, so a later
                 // Update on the same dataset will not insert it a second time. If Update throws,
                 // this line is skipped and the exception reaches the caller.
-                DataSet_Perm_Output.AcceptChanges();
+                myDs.AcceptChanges();
             }
-            return DataSet_Perm_Output;
+            return myDs;
         }
         /// <summary>
         /// Resets every input to blank: text boxes to "", combos to no selection, and date pickers
