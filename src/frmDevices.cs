@@ -311,7 +311,7 @@ namespace TALRIVEX
             {
                 dtlGridView.Rows[e.RowIndex].Selected = true;
                 rowIndex = e.RowIndex;
-                this.menuStrip.Show((Control)dtlGridView, e.Location);
+                this.menuStrip.Show(dtlGridView, e.Location);
                 menuStrip.Show(Cursor.Position);
             }
         }
@@ -402,22 +402,22 @@ namespace TALRIVEX
 
             OleDbCommand cmd = new OleDbCommand(sql, conn);
             cmd.Parameters.AddWithValue("?", iDTextBox.Text);
-              DataTable tblRepeatingArable = new DataTable();
+              DataTable vehicleTable = new DataTable();
 
             using (OleDbDataAdapter adapter = new OleDbDataAdapter(cmd))
             {
-                  adapter.Fill(tblRepeatingArable);
+                  adapter.Fill(vehicleTable);
 
             }
             conn.Close();
-            return tblRepeatingArable;
+            return vehicleTable;
         }
 
          private string getVehLookup(String pSql)
           {
               String connString = TALRIVEX.Properties.Settings.Default.TALRIVEXConnectionString;
 
-              string xxDescription = "";
+              string description = "";
               using (OleDbConnection connection = new OleDbConnection(connString))
               {
                   connection.Open();
@@ -426,12 +426,12 @@ namespace TALRIVEX
                       OleDbDataReader reader = command.ExecuteReader();
                       while (reader.Read())
                       {
-                          xxDescription = reader.GetValue(1).ToString();
+                          description = reader.GetValue(1).ToString();
                       }
                       reader.Close();
                   }
               }
-              return xxDescription;
+              return description;
     
           }
 
@@ -496,32 +496,32 @@ namespace TALRIVEX
 
 
 
-       private string getNatLookup(string locationCode)
+       private string getNatLookup(string nationalityCode)
           {
 
             string connString = TALRIVEX.Properties.Settings.Default.TALRIVEXConnectionString;
 
-              string xxDescription = "";
+              string description = "";
               using (OleDbConnection connection = new OleDbConnection(connString))
               {
                   connection.Open();
 
-                  string yyQuery = "select * from sysarex_nats where code = ?";
+                  string query = "select * from sysarex_nats where code = ?";
 
-                  using (OleDbCommand command = new OleDbCommand(yyQuery, connection))
+                  using (OleDbCommand command = new OleDbCommand(query, connection))
                   {
-                      command.Parameters.AddWithValue("?", locationCode);
+                      command.Parameters.AddWithValue("?", nationalityCode);
                       OleDbDataReader reader = command.ExecuteReader();
                       while (reader.Read())
                       {
-                          xxDescription = reader.GetValue(2).ToString();
+                          description = reader.GetValue(2).ToString();
                       }
                       reader.Close();
                   }
               }
 
 
-              return xxDescription;
+              return description;
           }
 
 
@@ -646,14 +646,14 @@ namespace TALRIVEX
 
         }
 
-        private void Search_Of_LatterNo_Data(string valueIDinTextBoxForSearch)
+        private void Search_Of_LatterNo_Data(string letterNoForSearch)
         {
             DataView letterMstView = new DataView(dS.letterofassistanceMST);
 
             var letterColumnValuesForSearch = letterMstView.ToTable(false, "LATTER_NO")
                 .AsEnumerable().Select(row => row.Field<string>("LATTER_NO")).ToList();
 
-            int index = letterColumnValuesForSearch.FindIndex(col => col == valueIDinTextBoxForSearch);
+            int index = letterColumnValuesForSearch.FindIndex(col => col == letterNoForSearch);
 
             fillAdptors();
 
@@ -742,13 +742,12 @@ namespace TALRIVEX
             {
                 try
                 {
-                    string myStr;
-                    myStr = getUIDInformation("select prsnNameArb,prsnNationality,prsnPassportNo,prsnPassportExpDt,prsnPhoneNo from personalInfo where prsnUID = ? ",
+                    string lookupResult = getUIDInformation("select prsnNameArb,prsnNationality,prsnPassportNo,prsnPassportExpDt,prsnPhoneNo from personalInfo where prsnUID = ? ",
                         Convert.ToString(dtlGridView.Rows[e.RowIndex].Cells["prsnUID"].Value), iDTextBox.Text,
                         out xPrsnNameArb, out xPrsnNationality, out xPrsnPassportNo, out xPassportExpDt, out xPrsnPhoneNo);
-                    if (myStr.Length > 0)
+                    if (lookupResult.Length > 0)
                     {
-                        if (myStr.Equals("Found")) MessageBox.Show("Person found in same letter ");
+                        if (lookupResult.Equals("Found")) MessageBox.Show("Person found in same letter ");
                         dtlGridView.Rows[e.RowIndex].Cells["prsnNameArb"].Value = xPrsnNameArb;
                         dtlGridView.Rows[e.RowIndex].Cells["prsnNationality"].Value = xPrsnNationality;
                         dtlGridView.Rows[e.RowIndex].Cells["prsnPassportNo"].Value = xPrsnPassportNo;
@@ -1054,7 +1053,7 @@ private void Form_KeyDown(object sender, KeyEventArgs e)
         private void lOCATIONS_NOTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
 
-            if (e.KeyChar ==(char) 13)
+            if (e.KeyChar ==(char)Keys.Enter)
             {
                 SendKeys.Send("{TAB}");
             }
@@ -1124,7 +1123,6 @@ private void Form_KeyDown(object sender, KeyEventArgs e)
 
               DateTime todayBarcode = DateTime.Now;
 
-                  IList<string> paramQuery = new List<string>();
               try
               {
 
@@ -1173,9 +1171,7 @@ private void Form_KeyDown(object sender, KeyEventArgs e)
 
                   smallBarcodeString = letterEncrypt(smallBarcodeString, true);
 
-                  DS      dsDevices = new DS();
-                  DataSet r= getData();
-                  frm.ReportViewerDataSet = r;
+                  frm.ReportViewerDataSet = getData();
                   frm.ReportPath = "TALRIVEX.RptDevices.rdlc";
                   frm.DatasetNameinRDLC.Add("DevicesInfo_ds");
                   frm.WindowTitle = "طباعة كتب  / Correspondance print out";
@@ -1184,7 +1180,7 @@ private void Form_KeyDown(object sender, KeyEventArgs e)
               }
               catch (InvalidOperationException error)
               {
-                  MessageBox.Show("Error : " + error.Message.ToString());
+                  MessageBox.Show("Error : " + error.Message);
               }
           }
 
@@ -1200,10 +1196,10 @@ private void Form_KeyDown(object sender, KeyEventArgs e)
               try
               {
                   //Get data from database as dataset
-                  String myString;
+                  String letterId;
 
-                  if (iDTextBox.Text.ToString() == null || iDTextBox.Text.ToString() == "") myString = "-1";
-                  else myString = iDTextBox.Text.ToString();
+                  if (iDTextBox.Text == null || iDTextBox.Text == "") letterId = "-1";
+                  else letterId = iDTextBox.Text;
 
                   OleDbConnection dbconn = new OleDbConnection();
                   dbconn.ConnectionString =  CNIADBOperation.getDBConnectSting();
@@ -1211,7 +1207,7 @@ private void Form_KeyDown(object sender, KeyEventArgs e)
                   OleDbCommand cmd = dbconn.CreateCommand();
 
                   cmd.CommandText = "select * from DevicesInfo where mstID = ?";
-                  cmd.Parameters.AddWithValue("?", myString);
+                  cmd.Parameters.AddWithValue("?", letterId);
 
                   dadapter.SelectCommand = cmd;
                  ds.Tables.Add("DevicesInfo");
@@ -1288,7 +1284,6 @@ private void Form_KeyDown(object sender, KeyEventArgs e)
               
               
               var des = new DESCryptoServiceProvider();
-              var ms = new MemoryStream();
 
                 var keyBytes = Encoding.ASCII.GetBytes("DESKEY00");
                 var ivBytes = Encoding.ASCII.GetBytes("DESIV000"); 

@@ -75,7 +75,6 @@ namespace TALRIVEX
             // Clearing first means only the sources added below are bound to the report.
             this.reportViewer1.LocalReport.DataSources.Clear();
             this.Text = windowTitle;
-            ReportDataSource rds = new ReportDataSource();
             // The report must be chosen before parameters are set, since SetParameters matches
             // names against the loaded definition.
             reportViewer1.LocalReport.ReportEmbeddedResource = reportPath;

@@ -89,9 +89,8 @@ namespace TALRIVEX
             string mimeType;
             string encoding;
             string fileNameExtension;
-            byte[] renderedBytes;
             // The PDF bytes are local and kept only for this load.
-            renderedBytes = this.reportViewer1.LocalReport.Render(
+            byte[] renderedBytes = this.reportViewer1.LocalReport.Render(
             "PDF", deviceInfo, out mimeType, out encoding,
             out fileNameExtension,
             out streamids, out warnings);
