@@ -53,10 +53,10 @@ namespace TALRIVEX
 		     excmd.CommandText = selectStatement;
 
 		 
-		     OleDbDataReader Exlogreader = excmd.ExecuteReader();
-		     while (Exlogreader.Read())
+		     OleDbDataReader reader = excmd.ExecuteReader();
+		     while (reader.Read())
 		     {
-		          selectResult = Exlogreader[0].ToString();
+		          selectResult = reader[0].ToString();
 		     }
 			 
 		     }
@@ -159,14 +159,14 @@ select 6           , comp_no_6 as company_no , comp_name_a_6 as company_name fro
  ";
 
 		 
-	      OleDbDataReader Exlogreader = excmd.ExecuteReader();
-	      while (Exlogreader.Read())
+	      OleDbDataReader reader = excmd.ExecuteReader();
+	      while (reader.Read())
 	      {
                 compCount++;
                 // Slots with an empty number or name are skipped, so the list holds only filled
                 // slots. The counter counts rows read, skipped ones included.
-                if ((Exlogreader["company_no"].ToString().Length > 0) && (Exlogreader["company_name"].ToString().Length > 0) && (compCount <= 6))
-                    lstItem.Items.Add(new Data() { Name = Exlogreader["company_name"].ToString(), Value = Exlogreader["company_no"].ToString() });
+                if ((reader["company_no"].ToString().Length > 0) && (reader["company_name"].ToString().Length > 0) && (compCount <= 6))
+                    lstItem.Items.Add(new Data() { Name = reader["company_name"].ToString(), Value = reader["company_no"].ToString() });
 	      }
 
         // These bindings must match the Data property names.
@@ -207,12 +207,12 @@ select 6           , comp_no_6 as company_no , comp_name_a_6 as company_name fro
  ";
 
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
               compCount++;
-              if ((Exlogreader["company_no"].ToString().Length > 0) && (Exlogreader["company_name"].ToString().Length > 0) && (compCount <= 6))
-                  lstItem.Items.Add(new Data() { Name = Exlogreader["company_name"].ToString(), Value = Exlogreader["company_no"].ToString() });
+              if ((reader["company_no"].ToString().Length > 0) && (reader["company_name"].ToString().Length > 0) && (compCount <= 6))
+                  lstItem.Items.Add(new Data() { Name = reader["company_name"].ToString(), Value = reader["company_no"].ToString() });
           }
 
           lstItem.DisplayMember = "Name";
@@ -629,11 +629,11 @@ select 6           , comp_no_6 as company_no , comp_name_a_6 as company_name fro
 		   OleDbCommand excmd = new OleDbCommand();	
 	       excmd.Connection = connection;
 	       excmd.CommandText = @" select COMP_NO_1 from SYSAREX_COMPANIES where ID=1 ";
-	       OleDbDataReader Exlogreader = excmd.ExecuteReader();
+	       OleDbDataReader reader = excmd.ExecuteReader();
 	       try
 	       {
-		       Exlogreader.Read();
-		       empresa = Exlogreader["COMP_NO_1"].ToString();
+		       reader.Read();
+		       empresa = reader["COMP_NO_1"].ToString();
 	       }catch(Exception)	
 	       {
 		         empresa = "";
@@ -682,10 +682,10 @@ select 6           , comp_no_6 as company_no , comp_name_a_6 as company_name fro
     {
     CNIADBOperation.setCommandParam(excmd, "@PRS_COMP_CODE", "NUMBER", companyCode, true, "الشركة", "Company");          
 			 
-	      OleDbDataReader Exlogreader = excmd.ExecuteReader();
-	      while (Exlogreader.Read())
+	      OleDbDataReader reader = excmd.ExecuteReader();
+	      while (reader.Read())
 	      {
-		      companyName = Exlogreader["COMPANY_NAME"].ToString();
+		      companyName = reader["COMPANY_NAME"].ToString();
 	      }
 		 
 	      }
@@ -738,10 +738,10 @@ select 6           , comp_no_6 as company_no , COMP_FIN_NO_6 as company_fin_no f
           {
           CNIADBOperation.setCommandParam(excmd, "@PRS_COMP_CODE", "NUMBER", companyCode, true, "الشركة", "Company");         
 			 
-	      OleDbDataReader Exlogreader = excmd.ExecuteReader();
-	      while (Exlogreader.Read())
+	      OleDbDataReader reader = excmd.ExecuteReader();
+	      while (reader.Read())
 	      {
-		      companyFinNo = Exlogreader["COMPANY_FIN_NO"].ToString();
+		      companyFinNo = reader["COMPANY_FIN_NO"].ToString();
 	      }
 		 
 	      }
@@ -783,12 +783,12 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
  ";
 
 		 
-	      OleDbDataReader Exlogreader = excmd.ExecuteReader();
-	      while (Exlogreader.Read())
+	      OleDbDataReader reader = excmd.ExecuteReader();
+	      while (reader.Read())
 	      {
                 mandoobCount++;
-                if ((Exlogreader["perm_no"].ToString().Length > 0) && (Exlogreader["mandoob_name"].ToString().Length > 0) && (mandoobCount <= 6))
-                    lstItem.Items.Add(new Data() { Name = Exlogreader["mandoob_name"].ToString(), Value = Exlogreader["perm_no"].ToString() });
+                if ((reader["perm_no"].ToString().Length > 0) && (reader["mandoob_name"].ToString().Length > 0) && (mandoobCount <= 6))
+                    lstItem.Items.Add(new Data() { Name = reader["mandoob_name"].ToString(), Value = reader["perm_no"].ToString() });
 	      }
 
         lstItem.DisplayMember = "Name";
@@ -970,12 +970,12 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.CommandText = " select code , description , description_eng  from SYSAREX_CAR_PLATE_TYPES order by code ";
 
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
               platetypeCount++;
-              if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
-                  lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
+              if ((reader["code"].ToString().Length > 0) && (reader["description"].ToString().Length > 0))
+                  lstItem.Items.Add(new Data() { Name = reader["description"].ToString(), Value = reader["code"].ToString() });
           }
 
           lstItem.DisplayMember = "Name";
@@ -999,12 +999,12 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.CommandText = " select code , description , description_eng  from CAR_BOOK_ISSUE_PLACES order by code ";
 
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
               rowCount++;
-              if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
-                  lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
+              if ((reader["code"].ToString().Length > 0) && (reader["description"].ToString().Length > 0))
+                  lstItem.Items.Add(new Data() { Name = reader["description"].ToString(), Value = reader["code"].ToString() });
           }
 
           lstItem.DisplayMember = "Name";
@@ -1030,12 +1030,12 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.CommandText = " select code , description , description_eng  from SYSAREX_CAR_PLATE_TYPES order by code ";
 
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
               platetypeCount++;
-              if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
-                  lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
+              if ((reader["code"].ToString().Length > 0) && (reader["description"].ToString().Length > 0))
+                  lstItem.Items.Add(new Data() { Name = reader["description"].ToString(), Value = reader["code"].ToString() });
           }
 
           lstItem.DisplayMember = "Name";
@@ -1096,12 +1096,12 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.CommandText = " select code , description , description_eng  from SYSAREX_CAR_PLATE_COLORS order by sequence , code ";
 
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
               rowCount++;
-              if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
-                  lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
+              if ((reader["code"].ToString().Length > 0) && (reader["description"].ToString().Length > 0))
+                  lstItem.Items.Add(new Data() { Name = reader["description"].ToString(), Value = reader["code"].ToString() });
           }
 
           lstItem.DisplayMember = "Name";
@@ -1125,12 +1125,12 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.CommandText = " select code , description , description_eng  from SYSAREX_CAR_PLATE_COLORS order by sequence , code ";
 
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
               rowCount++;
-              if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
-                  lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
+              if ((reader["code"].ToString().Length > 0) && (reader["description"].ToString().Length > 0))
+                  lstItem.Items.Add(new Data() { Name = reader["description"].ToString(), Value = reader["code"].ToString() });
           }
 
           lstItem.DisplayMember = "Name";
@@ -1208,12 +1208,12 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = " select code , description , description_eng  from SYSAREX_CAR_LIC_CITIES order by code ";
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
               rowCount++;
-              if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
-                  lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
+              if ((reader["code"].ToString().Length > 0) && (reader["description"].ToString().Length > 0))
+                  lstItem.Items.Add(new Data() { Name = reader["description"].ToString(), Value = reader["code"].ToString() });
           }
 
           lstItem.DisplayMember = "Name";
@@ -1236,12 +1236,12 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = " select code , description , description_eng  from SYSAREX_CAR_LIC_CITIES order by code ";
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
               rowCount++;
-              if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
-                  lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
+              if ((reader["code"].ToString().Length > 0) && (reader["description"].ToString().Length > 0))
+                  lstItem.Items.Add(new Data() { Name = reader["description"].ToString(), Value = reader["code"].ToString() });
           }
 
           lstItem.DisplayMember = "Name";
@@ -1267,12 +1267,12 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           // column.
           excmd.CommandText = " select code , code & ' - ' & description as description  from sysarex_car_classes order by code ";
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
               rowCount++;
-              if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
-                  lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
+              if ((reader["code"].ToString().Length > 0) && (reader["description"].ToString().Length > 0))
+                  lstItem.Items.Add(new Data() { Name = reader["description"].ToString(), Value = reader["code"].ToString() });
           }
 
           lstItem.DisplayMember = "Name";
@@ -1331,12 +1331,12 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = " select code , description , description_eng  from sysarex_car_classes ";
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
               rowCount++;
-              if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
-                  lstItem.Items.Add(new Data() { Name =  Exlogreader["description"].ToString() + " / " +  Exlogreader["description_eng"].ToString() , Value = Exlogreader["code"].ToString() });
+              if ((reader["code"].ToString().Length > 0) && (reader["description"].ToString().Length > 0))
+                  lstItem.Items.Add(new Data() { Name =  reader["description"].ToString() + " / " +  reader["description_eng"].ToString() , Value = reader["code"].ToString() });
           }
 
           lstItem.DisplayMember = "Name";
@@ -1372,12 +1372,12 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = " select code , description , description_eng  from sysarex_ship_locations ";
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
               rowCount++;
-              if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
-                  lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
+              if ((reader["code"].ToString().Length > 0) && (reader["description"].ToString().Length > 0))
+                  lstItem.Items.Add(new Data() { Name = reader["description"].ToString(), Value = reader["code"].ToString() });
           }
 
           lstItem.DisplayMember = "Name";
@@ -1400,12 +1400,12 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = " select code , description , description_eng  from sysarex_ship_types ";
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
               rowCount++;
-              if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
-                  lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
+              if ((reader["code"].ToString().Length > 0) && (reader["description"].ToString().Length > 0))
+                  lstItem.Items.Add(new Data() { Name = reader["description"].ToString(), Value = reader["code"].ToString() });
           }
 
           lstItem.DisplayMember = "Name";
@@ -1428,12 +1428,12 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = " select code , description , description_eng  from sysarex_ship_ports ";
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
               rowCount++;
-              if ((Exlogreader["code"].ToString().Length > 0) && (Exlogreader["description"].ToString().Length > 0))
-                  lstItem.Items.Add(new Data() { Name = Exlogreader["description"].ToString(), Value = Exlogreader["code"].ToString() });
+              if ((reader["code"].ToString().Length > 0) && (reader["description"].ToString().Length > 0))
+                  lstItem.Items.Add(new Data() { Name = reader["description"].ToString(), Value = reader["code"].ToString() });
           }
 
           lstItem.DisplayMember = "Name";
@@ -1459,10 +1459,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           excmd.Connection = connection;
           excmd.CommandText = @"select count(*) as count_ from CAR_BOOK ";
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
-              carBookCount = Exlogreader["count_"].ToString();
+              carBookCount = reader["count_"].ToString();
           }
 
           connection.Close();
@@ -1491,10 +1491,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
           CNIADBOperation.setCommandParam(excmd, "@PRS_JOB_CODE", "CHAR", jobCode, true, "المهنة", "Job");
    
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
-              jobDesc = Exlogreader["JOB_DESC"].ToString();
+              jobDesc = reader["JOB_DESC"].ToString();
           }
 
           connection.Close();
@@ -1526,10 +1526,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
           CNIADBOperation.setCommandParam(excmd, "@PRS_NAT_CODE", "CHAR", natCode, true, "الجنسية", "Nationality");
      
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
-              natDesc = Exlogreader["NAT_DESC"].ToString();
+              natDesc = reader["NAT_DESC"].ToString();
           }
 
           connection.Close();
@@ -1562,10 +1562,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
           // positional, so the single parameter still fills the only placeholder.
           CNIADBOperation.setCommandParam(excmd, "CAT_CODE", "CHAR", catCode, true, "الصنف", "Category");
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
-              catDesc = Exlogreader["CAT_DESC"].ToString();
+              catDesc = reader["CAT_DESC"].ToString();
           }
 
           connection.Close();
@@ -1596,10 +1596,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
           CNIADBOperation.setCommandParam(excmd, "CAT_CODE", "CHAR", catCode, true, "الصنف", "Category");
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
-              catDesc = Exlogreader["CAT_DESC"].ToString();
+              catDesc = reader["CAT_DESC"].ToString();
           }
 
           connection.Close();
@@ -1633,10 +1633,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
           CNIADBOperation.setCommandParam(excmd, "CAT_CODE", "CHAR", plateTypeCode, true, "الصنف", "Category");
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
-              plateTypeDesc = Exlogreader["CAT_DESC"].ToString();
+              plateTypeDesc = reader["CAT_DESC"].ToString();
           }
 
           connection.Close();
@@ -1663,10 +1663,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
           CNIADBOperation.setCommandParam(excmd, "CAT_CODE", "CHAR", plateColorCode, true, "الصنف", "Category");
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
-              plateColorDesc = Exlogreader["CAT_DESC"].ToString();
+              plateColorDesc = reader["CAT_DESC"].ToString();
           }
 
           connection.Close();
@@ -1692,10 +1692,10 @@ select 6           , perm_no_6 as perm_no , name_a_6 as mandoob_name from sysare
 
           CNIADBOperation.setCommandParam(excmd, "CAT_CODE", "CHAR", licCityCode, true, "الصنف", "Category");
 
-          OleDbDataReader Exlogreader = excmd.ExecuteReader();
-          while (Exlogreader.Read())
+          OleDbDataReader reader = excmd.ExecuteReader();
+          while (reader.Read())
           {
-              licCityDesc = Exlogreader["CAT_DESC"].ToString();
+              licCityDesc = reader["CAT_DESC"].ToString();
           }
 
           connection.Close();
