@@ -22,7 +22,7 @@ namespace TALRIVEX
         public string barcodeString { set; get; }
         public string MissionID { set; get; }
 
-        Barcode getbarcoodeStringVariable = new Barcode();
+        Barcode barcode = new Barcode();
 
         public void getDataLoc(string LocationCode, string LocationName)
         {

@@ -33,7 +33,7 @@ namespace TALRIVEX
         private bool newRowAdd=true;
         private bool unCompalteRowInserted = false;
 
-        private Barcode getbarcoodeStringVariable = new Barcode();
+        private Barcode barcode = new Barcode();
 
         private int rowIndex = 0;
         private string LovreturnName = null;
@@ -447,8 +447,8 @@ namespace TALRIVEX
          private void getBarcodeimageFileSystem(string barcodeStr, string imgName)
          {
              _getBarCode barCodeObj = new _getBarCode();
-             getbarcoodeStringVariable = barCodeObj.getBarCodefromString(barcodeStr);
-             byte[] barcodeAsByteArray = barCodeObj.getBarcodeAsByteArray(getbarcoodeStringVariable, 500, 100);
+             barcode = barCodeObj.getBarCodefromString(barcodeStr);
+             byte[] barcodeAsByteArray = barCodeObj.getBarcodeAsByteArray(barcode, 500, 100);
              Clipboard.SetDataObject(barcodeAsByteArray);
 
              // store the byte array in file
