@@ -94,7 +94,7 @@ namespace TALRIVEX
             for (int i = 0; i < inputString.Length; i++)
             {
                 Char unicode = inputString[i];
-                int value = (int)unicode;
+                int value = unicode;
 
                 retVAL = retVAL + string.Format("{0:x2}", Convert.ToUInt32(value.ToString()));
             }

@@ -786,13 +786,13 @@ namespace TALRIVEX
 
         }
 
-        private string getUIDInformation(string selectCommand, string xxUID, string xxMstID, out string xxArabicName, out string xxNatCode, out string xxPassportNo, out string xxPassportExpDt, out string xxPhoneNo)
+        private string getUIDInformation(string selectCommand, string uid, string mstId, out string arabicName, out string natCode, out string passportNo, out string passportExpDt, out string phoneNo)
         {
-            xxArabicName = "";
-            xxNatCode = "";
-            xxPassportNo = "";
-            xxPassportExpDt = DateTime.Today.ToShortDateString();
-            xxPhoneNo = "";
+            arabicName = "";
+            natCode = "";
+            passportNo = "";
+            passportExpDt = DateTime.Today.ToShortDateString();
+            phoneNo = "";
 
 
 
@@ -807,8 +807,8 @@ namespace TALRIVEX
                 connection.Open();
                 using (var commandCC = new OleDbCommand(selectCommand + " and MstID = ?", connection))
                 {
-                    commandCC.Parameters.AddWithValue("?", xxUID);
-                    commandCC.Parameters.AddWithValue("?", xxMstID);
+                    commandCC.Parameters.AddWithValue("?", uid);
+                    commandCC.Parameters.AddWithValue("?", mstId);
 
                     reader = commandCC.ExecuteReader();
                     if (reader.HasRows)
@@ -822,7 +822,7 @@ namespace TALRIVEX
                 // if exist retrieve other personal data for another same personal identification in old letters.
                 using (var commandCC = new OleDbCommand(selectCommand + " order by id desc", connection))
                 {
-                    commandCC.Parameters.AddWithValue("?", xxUID);
+                    commandCC.Parameters.AddWithValue("?", uid);
 
                     reader = commandCC.ExecuteReader();
                     if (reader.HasRows)
@@ -831,13 +831,13 @@ namespace TALRIVEX
                         while (reader.Read())
                         {
 
-                            xxArabicName = reader.GetValue(0).ToString();
-                            xxNatCode = reader.GetValue(1).ToString();
-                            xxPassportNo = reader.GetValue(2).ToString();
-                            xxPassportExpDt = reader.GetValue(3).ToString();
-                            xxPhoneNo = reader.GetValue(4).ToString();
+                            arabicName = reader.GetValue(0).ToString();
+                            natCode = reader.GetValue(1).ToString();
+                            passportNo = reader.GetValue(2).ToString();
+                            passportExpDt = reader.GetValue(3).ToString();
+                            phoneNo = reader.GetValue(4).ToString();
 
-                            return xxArabicName;
+                            return arabicName;
 
                         }
                         reader.Close();
@@ -847,7 +847,7 @@ namespace TALRIVEX
                 }
 
             }
-            return xxArabicName;
+            return arabicName;
         }
         private void dtlGridView_NewRowNeeded(object sender, DataGridViewRowEventArgs e)
         {
